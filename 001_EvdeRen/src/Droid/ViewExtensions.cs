@@ -1,0 +1,24 @@
+using Android.Views;
+
+namespace EvdeRen.Droid
+{
+    public static class ViewExtensions
+    {
+        /// <summary>
+        /// Coordinates are relative to the window, not the screen, so they exclude any offset of
+        /// the window itself.
+        /// </summary>
+        public static ViewLocation Location(this View view)
+        {
+            int[] location = new int[2];
+            view.GetLocationInWindow(location);
+            return new ViewLocation { X = location[0], Y = location[1] };
+        }
+    }
+
+    public class ViewLocation
+    {
+        public float X { get; set; }
+        public float Y { get; set; }
+    }
+}

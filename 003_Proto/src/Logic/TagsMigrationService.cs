@@ -1,0 +1,12 @@
+namespace Logic
+{
+    #region using
+    #endregion
+
+    /// <summary>
+    /// This class has no members.
+    /// </summary>
+    public class TagsMigrationService
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Google.ProtocolBuffers;
+using Google.ProtocolBuffers.Descriptors;
+using Google.ProtocolBuffers.Collections;
+using pb = global::Google.ProtocolBuffers;
+
+namespace Proto.Files {
+  /// <summary>
+  /// Lite file holder for bank messages, with a null Descriptor and no extensions.
+  /// </summary>
+  public static class Bank {
+    internal static readonly object Descriptor;
+    #region Extension registration
+    public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
+    }
+    #endregion
+    static Bank() {
+      Descriptor = null;
+    }
+  }
+}
