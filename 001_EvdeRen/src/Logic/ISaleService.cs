@@ -1,0 +1,7 @@
+namespace EvdeRen.Logic
+{
+    public interface ISaleService
+    {
+        bool NeedShowSale { get; }
+    }
+}

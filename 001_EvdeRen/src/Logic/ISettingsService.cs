@@ -1,0 +1,30 @@
+using System;
+using Evderen.Services.CommonLogic.Enums;
+
+namespace EvdeRen.Logic
+{
+    /// <summary>
+    /// The user's and the app's settings, each kept under its own key in the settings storage.
+    /// </summary>
+    public interface ISettingsService
+    {
+        bool AllChangesSynchronized { get; set; }
+        string ApplicationLanguage { get; set; }
+        string SystemLanguage { get; }
+        bool CashFlowLoaded { get; set; }
+        DateTime DateForBonusScreen { get; set; }
+        string EmailForSync { get; set; }
+        DateTime FirstTimeAppStartDateTime { get; }
+        bool IsRateUsPopupShown { get; set; }
+        bool IsSaleShown { get; set; }
+        bool ProActivated { get; set; }
+        DateTime SaleShownDate { get; set; }
+        string DeviceUid { get; }
+        bool DontShowSmsWelcomeScreen { get; set; }
+        bool NotificationsEnabled { get; set; }
+        string PasscodeValue { get; set; }
+        string DefaultCurrencyId { get; set; }
+        DurationOfPeriod DurationOfPeriod { get; set; }
+        DateTime PeriodStartsAt { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvdeRen.Logic.Sale
+{
+    public enum RegularSaleType
+    {
+        Default,
+        Promo
+    }
+}

@@ -1,0 +1,2 @@
+// Namespaces the code imports that hold none of the types it uses.
+namespace EvdeRen.Data.Entities { }

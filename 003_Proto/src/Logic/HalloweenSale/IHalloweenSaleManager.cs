@@ -1,0 +1,6 @@
+namespace Logic.HalloweenSale
+{
+    public interface IHalloweenSaleManager
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Logic.RemoteConfig.Settings
+{
+    public class AutoRenewableABTestPercent
+    {
+        public bool Enabled { get; set; }
+        public int Percent { get; set; }
+    }
+}

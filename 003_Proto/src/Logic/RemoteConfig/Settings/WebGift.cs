@@ -1,0 +1,7 @@
+namespace Logic.RemoteConfig.Settings
+{
+    public class WebGift
+    {
+        public bool Enabled { get; set; }
+    }
+}

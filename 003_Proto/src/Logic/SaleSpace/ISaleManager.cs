@@ -1,0 +1,7 @@
+namespace Logic.SaleSpace
+{
+    public interface ISaleManager
+    {
+        bool IsSaleEnabled();
+    }
+}
