@@ -1,0 +1,10 @@
+namespace Logic.Promo
+{
+    public enum WebGiftResponse
+    {
+        Ok,
+        AlreadyOwned,
+        EmailExists,
+        Error
+    }
+}
