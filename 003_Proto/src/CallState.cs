@@ -2,6 +2,8 @@ using System;
 using System.Threading;
 using Google.ProtocolBuffers;
 
+namespace Proto
+{
     /// <summary>
     /// Per-call record shared between the queue, the HTTP run and the caller's callback, which
     /// reads Response, Error and Cancelled.
@@ -16,3 +18,4 @@ using Google.ProtocolBuffers;
         public Exception Error { get; set; }
         public SendOrPostCallback Callback { get; set; }
     }
+}

@@ -8,6 +8,8 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Google.ProtocolBuffers;
 
+namespace Proto
+{
     /// <summary>
     /// Posts protobuf requests one at a time per client instance; the service name in the URL comes
     /// from the type argument's name.
@@ -88,7 +90,7 @@ using Google.ProtocolBuffers;
                 data.Headers.Add("content-type", "application/x-google-protobuf");
                 data.Headers.Add("content-length", callState.RequestData.SerializedSize.ToString());
 
-                System.Uri uri = new Uri(string.Format("https://{0}:{1}{2}/{3}/{4}", ServerAddress, ServerPort, ApiVersion, ServiceName, callState.Method));
+                System.Uri uri = new Uri(string.Format("https://{0}{1}/{2}/{3}", Environment.GetEnvironmentVariable("EVDEREN_SERVER") ?? ServerAddress + ":" + ServerPort, ApiVersion, ServiceName, callState.Method));
                 // The status code is not checked; the body is deserialized whatever it is.
                 HttpResponseMessage response = await httpClient.PostAsync(uri, data);
                 
@@ -157,3 +159,4 @@ using Google.ProtocolBuffers;
 
         #endregion
     }
+}
