@@ -9,14 +9,9 @@ namespace Google.ProtocolBuffers
     {
         private readonly Stream output;
 
-        private CodedOutputStream(Stream output)
+        internal CodedOutputStream(Stream output)
         {
             this.output = output;
-        }
-
-        public static CodedOutputStream CreateInstance(Stream output)
-        {
-            return new CodedOutputStream(output);
         }
 
         public void WriteString(int fieldNumber, string value)

@@ -49,7 +49,7 @@ namespace Google.ProtocolBuffers
 
         public void WriteTo(Stream output)
         {
-            WriteTo(CodedOutputStream.CreateInstance(output));
+            WriteTo(new CodedOutputStream(output));
             output.Flush();
         }
 
