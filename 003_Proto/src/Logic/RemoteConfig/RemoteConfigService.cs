@@ -40,7 +40,7 @@ namespace Logic.RemoteConfig
 
         private void OnGetUpdatesCompleted(GetRemoteConfigUpdatesCompletedEventArgs args)
         {
-            if (args.HasResponse && args.Result == Result.Ok)
+            if (args.HasResponse && args.Result == Result.OK)
             {
                 IList<RemoteConfigProto> list = args.Response.SettingsList;
                 // The timestamp is saved before the settings are applied, so a failure in the loop

@@ -1,0 +1,10 @@
+using Proto;
+
+namespace EvdeRen.Logic
+{
+    public interface IResponseValidator
+    {
+        bool Validate(CallCompletedEventArgs args);
+        bool ValidateEmail(string email);
+    }
+}
