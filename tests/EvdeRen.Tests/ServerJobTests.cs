@@ -27,12 +27,18 @@ namespace EvdeRen.Tests
         // One folder, so one certificate, for the process: OpenSSL reads SSL_CERT_FILE from the native
         // environment (which Environment.SetEnvironmentVariable leaves alone) once, when the server
         // first loads its certificate, so it is set there before that.
-        static readonly string Folder = Path.Combine(Path.GetTempPath(), "evderen-server-" + Guid.NewGuid());
+        static readonly string Folder = Path.Combine(AppContext.BaseDirectory, "server-data");
+        Server server;
+        readonly MemoryStorage storage = new MemoryStorage();
+
+        static ServerJobTests()
+        {
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+        }
 
         [DllImport("libc")]
         static extern int setenv(string name, string value, int overwrite);
-        Server server;
-        readonly MemoryStorage storage = new MemoryStorage();
 
         public async Task InitializeAsync()
         {
