@@ -126,6 +126,9 @@ namespace EvdeRen.Tests
             await server.DisposeAsync();
             server = null;
             var down = Wait<ApplyWebGiftCompletedEventArgs>(done => new WebGiftProtocol().ApplyWebGift("fay@example.com", "en", args => done(args)));
+            var manager = new WebGiftManager(new LicenseManager(storage), new RemoteSetting<WebGift>("WebGift", storage),
+                new SettingsService(storage), storage, new DateTimeService(), new WebGiftProtocol());
+            Assert.Equal(WebGiftResponse.Error, Wait<WebGiftResponse>(done => manager.ApplyGift("fay@example.com", "en", done)));
 
             foreach (CallCompletedEventArgs args in new CallCompletedEventArgs[] { unserved, refused, down })
             {

@@ -98,7 +98,7 @@ namespace Logic.Promo
 
         private void OnGiftApplied(ApplyWebGiftCompletedEventArgs args)
         {
-            // When there is no response, the caller's callback is never raised.
+            // With no response (no connection, server error) the caller hears Error.
             if(args.HasResponse)
             {
                 Result result = args.Response.Result;
@@ -119,6 +119,10 @@ namespace Logic.Promo
                 {
                     response.SafeRaise(WebGiftResponse.Error);
                 }
+            }
+            else
+            {
+                response.SafeRaise(WebGiftResponse.Error);
             }
         }
 
