@@ -1,0 +1,7 @@
+namespace EvdeRen.Data.Repositories.Interfaces
+{
+    public interface ITransactionTagLinkRepository
+    {
+        void DeleteForTag(string tagUid);
+    }
+}
