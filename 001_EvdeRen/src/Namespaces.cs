@@ -1,2 +1,3 @@
 // Namespaces the code imports that hold none of the types it uses.
 namespace EvdeRen.Data.Entities { }
+namespace EvdeRen.Droid.Logic.Categories { }

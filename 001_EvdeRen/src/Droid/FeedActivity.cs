@@ -168,13 +168,13 @@ namespace EvdeRen.Droid
                         feedGuideImage.SetImageResource(Resource.Drawable.source_pin);
                         break;
                     case (CategoryType.Expense):
-                    case (CategoryType.Credit):
-                    case (CategoryType.Loan):
+                    case (CategoryType.Account):
+                    case (CategoryType.DebtAccount):
                         feedGuideText.Text = Data.Text.Current.EmptyAccount;
                         feedGuideImage.SetImageResource(Resource.Drawable.account_pin);
                         break;
                     case (CategoryType.Goal):
-                    case (CategoryType.Custom):
+                    case (CategoryType.ClassicGoal):
                         feedGuideText.Text = Data.Text.Current.EmptyAccount;
                         feedGuideImage.SetImageResource(Resource.Drawable.account_pin);
                         break;

@@ -138,7 +138,7 @@ namespace EvdeRen.Droid
 		/// </summary>
 		private void AssignDebtPaymentSourceAndDestination()
 		{
-			if(_debtTransactionDestination.CategoryType == CategoryType.Debt)
+			if(_debtTransactionDestination.CategoryType == CategoryType.DebtAccount)
 			{
 				_debtPaymentSource = _debtTransactionDestination;
 				_debtPaymentDestination = _selectedCategory;
@@ -166,7 +166,7 @@ namespace EvdeRen.Droid
 				? Text.Current.TransactionDestExpenseTitle
 				: Text.Current.TransactionDestAccountTitle;
 
-			sourceTitleView.Text = _debtTransactionDestination.CategoryType == CategoryType.Debt
+			sourceTitleView.Text = _debtTransactionDestination.CategoryType == CategoryType.DebtAccount
 				? debtReturnToTitle
 				: Text.Current.TransactionSourceTitle;
 
@@ -205,11 +205,11 @@ namespace EvdeRen.Droid
 		{
 			var returnedAmount = _debtService.GetPaymentAmount(_debtTransaction.Uid);
 
-			var amountRemedy = (_debtTransactionDestination.CategoryType == CategoryType.Debt
+			var amountRemedy = (_debtTransactionDestination.CategoryType == CategoryType.DebtAccount
 				? _debtTransaction.DestinationAmount
 				: _debtTransaction.SourceAmount) - returnedAmount;
 
-			var toExchangeAmount = _debtTransactionDestination.CategoryType == CategoryType.Debt
+			var toExchangeAmount = _debtTransactionDestination.CategoryType == CategoryType.DebtAccount
 				? amountRemedy
 				: Math.Round(_currencyService.ConvertToAnotherCurrency(
 					amountRemedy,

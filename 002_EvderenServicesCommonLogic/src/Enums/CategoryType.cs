@@ -12,6 +12,11 @@ namespace Evderen.Services.CommonLogic.Enums
         ClassicGoal = 4,
         DebtAccount = 5,
         Goal = 6,
-        BankAccount = 7
+        BankAccount = 7,
+        /// <summary>
+        /// Absorbs corrections of account balances: listed with the accounts, yet counted as an
+        /// expense where it receives money.
+        /// </summary>
+        BalanceCorrection = 8
     }
 }

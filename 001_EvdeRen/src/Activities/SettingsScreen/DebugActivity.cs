@@ -128,7 +128,7 @@ namespace Activities.SettingsScreen
             this.FindViewById<Button>(Resource.Id.debug_add_binance_account).Click += (sender, e) =>
             {
                 // Each tap creates another account. Nothing checks for duplicates.
-                categoryController.Create(CategoryType.RealBankAccount, "RealBankAccount", "Bank", "USD", "0.00", false, true);
+                categoryController.Create(CategoryType.BankAccount, "RealBankAccount", "Bank", "USD", "0.00", false, true);
             };
         }
 

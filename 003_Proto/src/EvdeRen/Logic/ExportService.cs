@@ -101,8 +101,8 @@ namespace EvdeRen.Logic
 
 			// Union also removes duplicate categories across the four lookups, so an account
 			// appears once even when it is returned by more than one query.
-			var expenseInfo = this._categoryService.Get(CategoryType.Wallet, fullDump)
-				.Union(this._categoryService.Get(CategoryType.Cash, fullDump))
+			var expenseInfo = this._categoryService.Get(CategoryType.Account, fullDump)
+				.Union(this._categoryService.Get(CategoryType.Account, fullDump))
 				.Union(this._categoryService.Get(CategoryType.BalanceCorrection, fullDump))
 				.Union(this._categoryService.Get(CategoryType.BalanceCorrection, fullDump));
 			foreach (var expense in expenseInfo)
@@ -189,7 +189,7 @@ namespace EvdeRen.Logic
 			// Only top-level expense categories are listed; amounts come only from transactions
 			// whose destination is the category itself.
 			var info = this._categoryService
-				.Get(CategoryType.Expenses, false)
+				.Get(CategoryType.Expense, false)
 				.Where(c => string.IsNullOrEmpty(c.ParentUid));
 			foreach (var category in info)
 			{
@@ -272,15 +272,15 @@ namespace EvdeRen.Logic
 				// destinations count as expenses, and account destinations count as transfers.
 				// Income is only reported when neither applies, and an unmatched pair leaves the
 				// type cell empty.
-				if (destination.CategoryType == CategoryType.Expenses
+				if (destination.CategoryType == CategoryType.Expense
 					|| destination.CategoryType == CategoryType.BalanceCorrection
 					|| destination.GoalClosed)
 				{
 					transactionType = Text.Current.Expense2;
 				}
-				else if (destination.CategoryType == CategoryType.Wallet
-					|| destination.CategoryType == CategoryType.Cash
-					|| destination.CategoryType == CategoryType.Bank)
+				else if (destination.CategoryType == CategoryType.Account
+					|| destination.CategoryType == CategoryType.Account
+					|| destination.CategoryType == CategoryType.BankAccount)
 				{
 					transactionType = Text.Current.Transfer;
 				}

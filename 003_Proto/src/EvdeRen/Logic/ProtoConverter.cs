@@ -340,7 +340,7 @@ namespace EvdeRen.Logic
             snippet.Priority = proto.HasPriority ? proto.Priority : 0;
 
             // Cards with no platform are treated as Android cards.
-            snippet.Platform = proto.HasCardPlatform ? (CardPlatform)proto.CardPlatform : CardPlatform.ANDROID;
+            snippet.Platform = proto.HasCardPlatform ? (CardPlatform)proto.CardPlatform : CardPlatform.Android;
 
             return snippet;
         }

@@ -1,6 +1,6 @@
 using System;
 using EvdeRen.Data;
-using EvdeRen.Data.Text;
+using static EvdeRen.Data.Text;
 using EvdeRen.Droid.Logic.Categories;
 using EvdeRen.Logic.Categories;
 using EvdeRen.Logic.License;

@@ -37,8 +37,8 @@ namespace Logic.Statistics
             // Hidden categories are skipped, but deleted ones still count toward the limit.
             // Savings categories with an open goal are treated as spending.
             var expenseCategories = categoryService.GetAll(includeHidden: false, includeDeleted: true)
-                .Where(category => category.CategoryType == CategoryType.EXPENSE
-                    || (category.CategoryType == CategoryType.SAVING && !category.GoalClosed));
+                .Where(category => category.CategoryType == CategoryType.Expense
+                    || (category.CategoryType == CategoryType.ClassicGoal && !category.GoalClosed));
 
             // Each category's limit is converted to the default currency before summing, so limits
             // in mixed currencies add up correctly.
@@ -61,7 +61,7 @@ namespace Logic.Statistics
             // Only income categories contribute to the planned income total. Deleted categories
             // are included and hidden ones are excluded.
             var expenseCategories = categoryService.GetAll(includeHidden: false, includeDeleted: true)
-                .Where(category => category.CategoryType == CategoryType.INCOME);
+                .Where(category => category.CategoryType == CategoryType.Income);
 
             var maxIncomeForPeriod = expenseCategories.Sum(category =>
                 currencyService.ConvertToDefault(categoryBudgetHelper.CalculatePeriodizedLimitAmount(category, periodDuration), category.CurrencyId));
@@ -133,7 +133,7 @@ namespace Logic.Statistics
                 // movement.
                 var orderedGroup = group.OrderByDescending(v => v.Period).ToList();
 
-                var categoryLimit = category.CategoryType == CategoryType.TRANSFER
+                var categoryLimit = category.CategoryType == CategoryType.DebtAccount
                     ? category.Amount
                     : category.PeriodizedLimitAmount;
 
@@ -161,7 +161,7 @@ namespace Logic.Statistics
                     statisticNItems.RemoveAt(statisticNItems.Count - 1);
                 }
                 var except = category.ExceptFromBalance
-                             || category.CategoryType == CategoryType.TRANSFER
+                             || category.CategoryType == CategoryType.DebtAccount
                              || category.Deleted;
                 var stat = new Statistic(guid, category.Name, counter, statisticNItems,null, except);
 

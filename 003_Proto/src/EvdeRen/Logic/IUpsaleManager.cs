@@ -1,0 +1,6 @@
+namespace EvdeRen.Logic
+{
+    public interface IUpsaleManager
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using Data.Statistics;
+using Evderen.Services.CommonLogic.Common;
+using Evderen.Services.CommonLogic.Enums;
+
+namespace Logic.Statistics
+{
+    /// <summary>
+    /// Turns statistics rows into chart series in the default currency.
+    /// </summary>
+    public interface IStatisticValueConverter
+    {
+        Statistic ConvertToAllExpensesStataistic(IEnumerable<StatisticValueDBWrapper> values, DurationOfPeriod periodDuration);
+        Statistic ConvertToAllIncomesStataistic(IEnumerable<StatisticValueDBWrapper> values, DurationOfPeriod periodDuration);
+        IEnumerable<Statistic> ConvertToCategoryStatistics(IEnumerable<StatisticValueDBWrapper> values, DurationOfPeriod periodDuration);
+        IEnumerable<Statistic> ConvertToTagStatistic(IEnumerable<StatisticValueDBWrapper> values);
+        IEnumerable<Statistic> ConvertToCashFlowStatistic(List<StatisticValueDBWrapper> values, DateInterval interval);
+        IEnumerable<Statistic> ConvertToNetIncomeStataistics(List<StatisticValueDBWrapper> statisticValues);
+    }
+}
