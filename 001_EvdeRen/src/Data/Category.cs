@@ -53,6 +53,20 @@ namespace EvdeRen.Data
             }
         }
 
+        /// <summary>
+        /// One category, however often it is read: equal by Uid.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as Category;
+            return other != null && other.Uid == Uid;
+        }
+
+        public override int GetHashCode()
+        {
+            return Uid == null ? 0 : Uid.GetHashCode();
+        }
+
         [Ignore]
         internal bool HoldsMoney
         {
