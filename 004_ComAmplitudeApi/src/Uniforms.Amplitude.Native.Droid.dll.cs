@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Amplitude.Api
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amplitude.api']/class[@name='Identify']"
-	[global::Android.Runtime.Register ("com/amplitude/api/Identify", DoNotGenerateAcw=true)]
 	public partial class Identify : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Identify']/field[@name='TAG']"

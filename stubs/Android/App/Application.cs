@@ -1,0 +1,9 @@
+// Stands in for Mono.Android's Android.App.Application.
+using Android.Content;
+
+namespace Android.App
+{
+    public class Application : Context
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stands in for Mono.Android's Android.Views.ViewStates.
+namespace Android.Views
+{
+    public enum ViewStates
+    {
+        Visible = 0,
+        Gone = 8,
+    }
+}
