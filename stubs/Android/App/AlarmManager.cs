@@ -1,0 +1,38 @@
+// Stand-in for Mono.Android: alarms wait on the device until it fires them; setting one again replaces it.
+using System;
+using System.Collections.Generic;
+
+namespace Android.App
+{
+    public enum AlarmType
+    {
+        RtcWakeup = 0,
+        Rtc = 1,
+        ElapsedRealtimeWakeup = 2,
+        ElapsedRealtime = 3
+    }
+
+    public class AlarmManager : Java.Lang.Object
+    {
+        internal static AlarmManager Instance { get; } = new AlarmManager();
+
+        internal static List<Tuple<AlarmType, long, PendingIntent>> Alarms { get; } = new List<Tuple<AlarmType, long, PendingIntent>>();
+
+        public void Set(AlarmType type, long triggerAtMillis, PendingIntent operation)
+        {
+            lock (Alarms)
+            {
+                Alarms.RemoveAll(a => a.Item3 == operation);
+                Alarms.Add(Tuple.Create(type, triggerAtMillis, operation));
+            }
+        }
+
+        public void Cancel(PendingIntent operation)
+        {
+            lock (Alarms)
+            {
+                Alarms.RemoveAll(a => a.Item3 == operation);
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for Mono.Android: the running application is the context every component falls back to.
+using System;
+using Android.Runtime;
+
+namespace Android.App
+{
+    public partial class Application
+    {
+        public Application()
+        {
+        }
+
+        protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public static Android.Content.Context Context
+        {
+            get { return ActivityThread.App; }
+        }
+
+        public virtual void OnCreate()
+        {
+        }
+    }
+}

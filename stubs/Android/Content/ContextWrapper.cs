@@ -1,0 +1,24 @@
+// Stand-in for Mono.Android: the base of the application, activities and services.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    public class ContextWrapper : Context
+    {
+        public ContextWrapper()
+        {
+        }
+
+        public ContextWrapper(Context @base)
+        {
+            BaseContext = @base;
+        }
+
+        protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public Context BaseContext { get; }
+    }
+}

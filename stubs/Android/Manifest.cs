@@ -1,0 +1,13 @@
+// Stand-in for Mono.Android: the permission names the app asks for.
+namespace Android
+{
+    public sealed class Manifest
+    {
+        public sealed class Permission
+        {
+            public const string ReadSms = "android.permission.READ_SMS";
+            public const string ReceiveSms = "android.permission.RECEIVE_SMS";
+            public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for Mono.Android: marker attributes of the Xamarin runtime, without effect here.
+using System;
+
+namespace Android.Runtime
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class PreserveAttribute : Attribute
+    {
+        public bool AllMembers { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+    public sealed class GeneratedEnumAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for Mono.Android: the device's screen, a 720x1280 xhdpi phone.
+namespace Android.Util
+{
+    public class DisplayMetrics : Java.Lang.Object
+    {
+        public float Density { get; set; } = 2f;
+
+        public int DensityDpi { get; set; } = 320;
+
+        public float ScaledDensity { get; set; } = 2f;
+
+        public int WidthPixels { get; set; } = 720;
+
+        public int HeightPixels { get; set; } = 1280;
+    }
+}

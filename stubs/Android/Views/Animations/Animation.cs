@@ -1,0 +1,38 @@
+// Stand-in for Mono.Android: view animations end at once (on the next turn of the main looper).
+using System;
+
+namespace Android.Views.Animations
+{
+    public class Animation : Java.Lang.Object
+    {
+        public long Duration { get; set; }
+
+        public event EventHandler<AnimationEventArgs> AnimationStart;
+
+        public event EventHandler<AnimationEventArgs> AnimationEnd;
+
+        internal void Start(View view)
+        {
+            AnimationStart?.Invoke(this, new AnimationEventArgs(this));
+            view.Post(() => AnimationEnd?.Invoke(this, new AnimationEventArgs(this)));
+        }
+
+        public class AnimationEventArgs : EventArgs
+        {
+            public AnimationEventArgs(Animation animation)
+            {
+                Animation = animation;
+            }
+
+            public Animation Animation { get; }
+        }
+    }
+
+    public static class AnimationUtils
+    {
+        public static Animation LoadAnimation(Android.Content.Context context, int id)
+        {
+            return new Animation();
+        }
+    }
+}

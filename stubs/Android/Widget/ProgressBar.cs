@@ -1,0 +1,25 @@
+// Stand-in for Mono.Android: a progress bar (spinning when indeterminate).
+using Android.Content;
+using Android.Graphics.Drawables;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+    public class ProgressBar : View
+    {
+        public ProgressBar(Context context) : base(context)
+        {
+        }
+
+        public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public Drawable IndeterminateDrawable { get; set; } = new Drawable();
+
+        public int Progress { get; set; }
+
+        public int Max { get; set; } = 100;
+    }
+}
