@@ -69,11 +69,11 @@ namespace EvdeRen.Device
             });
         }
 
-        string Run(Action action, int quietMillis = 0)
+        string Run(Action action, int quietMillis = 0, int horizonMillis = 1000)
         {
             Looper.BindUiThread();
             action();
-            Looper.Pump(Math.Max(quietMillis, QuietMillis), 1000);
+            Looper.Pump(Math.Max(quietMillis, QuietMillis), horizonMillis);
             if (Looper.Crashes.Count > 0)
             {
                 var crash = Looper.Crashes[0];
@@ -85,7 +85,7 @@ namespace EvdeRen.Device
 
         public string Wait()
         {
-            return Run(() => { }, 500);
+            return Run(() => { }, 500, 3000);
         }
 
         public string Tap(string id)

@@ -129,6 +129,7 @@ namespace Android.App
             App = (Application)(ctor != null ? ctor.Invoke(null)
                 : type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null)
                     .Invoke(new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }));
+            App.Attach();
             App.OnCreate();
         }
 

@@ -22,5 +22,14 @@ namespace Android.App
         public virtual void OnCreate()
         {
         }
+
+        // An application made with a null handle (the Xamarin constructor) gets its own Java side.
+        internal void Attach()
+        {
+            if (Handle == IntPtr.Zero)
+            {
+                SetHandle(JNIEnv.NewRef(this), JniHandleOwnership.TransferLocalRef);
+            }
+        }
     }
 }
