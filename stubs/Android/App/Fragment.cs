@@ -50,6 +50,10 @@ namespace Android.App
         {
         }
 
+        public virtual void OnActivityCreated(Bundle savedInstanceState)
+        {
+        }
+
         public virtual void OnStart()
         {
         }
@@ -117,6 +121,7 @@ namespace Android.App
                 container?.AddView(View);
                 OnViewCreated(View, null);
             }
+            OnActivityCreated(null);
         }
 
         internal virtual void DestroyView()

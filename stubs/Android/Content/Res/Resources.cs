@@ -42,7 +42,8 @@ namespace Android.Content.Res
             {
                 return;
             }
-            foreach (var file in Directory.GetFiles(System.IO.Path.Combine(root, "values"), "*.xml"))
+            var valuesFolder = System.IO.Path.Combine(root, "values");
+            foreach (var file in Directory.Exists(valuesFolder) ? Directory.GetFiles(valuesFolder, "*.xml") : new string[0])
             {
                 foreach (var e in XDocument.Load(file).Root.Elements())
                 {
