@@ -1,5 +1,4 @@
-// The device: runs the app on the Android stand-in as a phone would and lets a person or a test tap, type and
-// read its screens. Every command runs on the calling thread (the UI thread), then pumps the main looper.
+// The device: runs the app on the Android stand-in as a phone would and lets a person or a test tap, type and read its screens. Every command runs on the calling thread (the UI thread), then pumps the main looper.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

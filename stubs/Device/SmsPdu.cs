@@ -1,5 +1,4 @@
-// The device's SMS network: builds the GSM SMS-DELIVER PDUs of a text (7-bit default alphabet, or UCS2 for
-// other text), split into concatenated parts when it is long.
+// The device's SMS network: builds the GSM SMS-DELIVER PDUs of a text (7-bit default alphabet, or UCS2 for other text), split into concatenated parts when it is long.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: the app's process on the device: its application, activity stack, services,
-// broadcasts, notifications, toasts and dialogs. Work runs on the main looper, as in Android.
+// Stand-in for Mono.Android: the app's process on the device: its application, activity stack, services, broadcasts, notifications, toasts and dialogs. Work runs on the main looper, as in Android.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: the manifest attributes the device reads (launcher, theme, launch mode, parent,
-// receivers' intent filters).
+// Stand-in for Mono.Android: the manifest attributes the device reads (launcher, theme, launch mode, parent, receivers' intent filters).
 using System;
 using Android.Content.PM;
 

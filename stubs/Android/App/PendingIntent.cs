@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: a pending intent is the token for an intent to start an activity, a service or
-// a broadcast later; equal intents with the same request code share one token.
+// Stand-in for Mono.Android: a pending intent is the token for an intent to start an activity, a service or a broadcast later; equal intents with the same request code share one token.
 using System;
 using System.Collections.Generic;
 using Android.Content;

@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: reads a GSM SMS-DELIVER PDU (7-bit default alphabet or UCS2, with or without a
-// user data header).
+// Stand-in for Mono.Android: reads a GSM SMS-DELIVER PDU (7-bit default alphabet or UCS2, with or without a user data header).
 using System.Text;
 
 namespace Android.Telephony

@@ -1,6 +1,4 @@
-// Stand-in for Mono.Android: builds view trees from the app's Resources/layout/*.xml. An element names a
-// stand-in view (TextView, android.support.v7.widget.Toolbar) or an app view by its .NET full name
-// (or lower-cased namespace + class).
+// Stand-in for Mono.Android: builds view trees from the app's Resources/layout/*.xml. An element names a stand-in view (TextView, android.support.v7.widget.Toolbar) or an app view by its .NET full name (or lower-cased namespace + class).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

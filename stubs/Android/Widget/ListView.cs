@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: a list shows its header views, then one row a position of its adapter, all at once.
-// Positions count the headers first, as in Android.
+// Stand-in for Mono.Android: a list shows its header views, then one row a position of its adapter, all at once. Positions count the headers first, as in Android.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Util;

@@ -1,5 +1,4 @@
-// Stand-in for Mono.Android: resources are the app's Resources/values/*.xml and Resources/layout/*.xml,
-// named by the fields of its Resource class.
+// Stand-in for Mono.Android: resources are the app's Resources/values/*.xml and Resources/layout/*.xml, named by the fields of its Resource class.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,5 +1,4 @@
-// Stand-in for the Android support library: a layout whose children with layout_gravity start/end are
-// drawers, shown only while open.
+// Stand-in for the Android support library: a layout whose children with layout_gravity start/end are drawers, shown only while open.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;

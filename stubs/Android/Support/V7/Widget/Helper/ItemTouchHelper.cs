@@ -1,5 +1,4 @@
-// Stand-in for the Android support library: swipes a recycler's row when the device asks, calling the
-// callback as Android does (selected, drawn, swiped with the direction, cleared).
+// Stand-in for the Android support library: swipes a recycler's row when the device asks, calling the callback as Android does (selected, drawn, swiped with the direction, cleared).
 using System;
 using Android.Graphics;
 
