@@ -3,7 +3,7 @@ using Android.Content;
 
 namespace Android.App
 {
-    public class Application : Context
+    public partial class Application : ContextWrapper
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stands in for Mono.Android's Android.Content.Context.
 namespace Android.Content
 {
-    public class Context : Java.Lang.Object
+    public partial class Context : Java.Lang.Object
     {
         protected Context()
         {

@@ -10,7 +10,7 @@ namespace Android.Runtime
     /// A call on a bound Java class goes to the Java-side stand-in registered for that class (RegisterJavaClass): to its
     /// constructor, method or field of the Java name whose parameters take the arguments. Every call is recorded in Calls.
     /// </summary>
-    public static class JNIEnv
+    public static partial class JNIEnv
     {
         sealed class JavaClass
         {

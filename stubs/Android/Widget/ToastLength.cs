@@ -3,6 +3,7 @@ namespace Android.Widget
 {
     public enum ToastLength
     {
+        Short = 0,
         Long = 1,
     }
 }

@@ -8,7 +8,7 @@ namespace Java.Lang
     /// An object made in managed code (parameterless constructor) is its own Java side, given a handle when first
     /// asked; a binding's wrapper holds the handle of a Java-side stand-in.
     /// </summary>
-    public class Object : IJavaObject
+    public partial class Object : IJavaObject
     {
         readonly bool ownJavaSide;
         IntPtr handle;
