@@ -22,6 +22,7 @@ namespace EvdeRen.Data
         public string Accounts => "Accounts";
         public string Amount => "Amount";
         public string Annualy => "Annually";
+        public string Balance => "Balance";
         public string BiWeekly => "Every two weeks";
         public string Budget => "Budget";
         public string CancelButton => "Cancel";
@@ -41,6 +42,7 @@ namespace EvdeRen.Data
         public string EmptySource => "No income yet";
         public string End => "End";
         public string EnterAmount => "Enter an amount";
+        public string EnterPasscode => "Enter passcode";
         public string Expense2 => "Expense";
         public string ExpenseLbl => "Expenses";
         public string Export => "Export";
@@ -58,14 +60,19 @@ namespace EvdeRen.Data
         public string Feed => "Feed";
         public string From => "From";
         public string FromDateShouldBeEarlier => "The start date must be earlier than the end date";
+        public string GiftAlreadyApplied => "The gift was already applied to this e-mail";
+        public string GiftApplied => "The gift is yours!";
+        public string GiftEmailPrompt => "Enter your e-mail to get the gift";
         public string GiftLeftMenuGetIt => "Get a gift";
         public string GoalClosedMessage => "{0} from the goal {1} moved to {2}";
         public string Help => "Help";
+        public string HelpText => "Add your accounts, incomes and expenses, then record each transaction. The main screen shows your balance and what you can still spend in this period.";
         public string IamEvdeRenUser => "I already use EvdeRen";
         public string Icon => "Icon";
         public string Income2 => "Income";
         public string Income3 => "Incomes";
         public string IncompatibleVersion => "Please update the app";
+        public string InvalidEmail => "Please enter a valid e-mail";
         public string Monthly => "Monthly";
         public string NetIncome => "Net income";
         public string Never => "Never";
@@ -79,6 +86,7 @@ namespace EvdeRen.Data
         public string PermissionStorageContent => "Storage access is needed to save the export file";
         public string PermissionStorageNeverContent => "Allow storage access in the system settings to export";
         public string PermissionStorageTitle => "Storage access";
+        public string Planned => "Left to spend";
         public string PremiumBtnCategoriesTitle => "More categories with Premium";
         public string PremiumBtnFamilyTitle => "Family budget with Premium";
         public string PremiumBtnPromoTitle => "Renew Premium";
@@ -107,6 +115,7 @@ namespace EvdeRen.Data
         public string SmsContentTitle => "Bank SMS recognised";
         public string SmsToolBarTitle => "SMS";
         public string SmsWelcomeText => "EvdeRen can read your bank SMS and add transactions for you";
+        public string Spendings => "Spent";
         public string SpendingsForDay => "Day check";
         public string SpendingsHistory => "History";
         public string Start => "Start";

@@ -21,7 +21,7 @@ namespace EvdeRen.Droid
 			return context.Resources.GetDrawable (typedValue.ResourceId);
 		}	
 
-        public static int GetDrawableIdFromAttribute(Context context, int attrId)
+        public static int GetDrawableIdFromAttribute(this Context context, int attrId)
         {
             TypedValue typedValue = new TypedValue();
             context.Theme.ResolveAttribute(attrId, typedValue, true);

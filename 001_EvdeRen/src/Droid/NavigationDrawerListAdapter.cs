@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Android.App;
+using Activity = Android.App.Activity;
 using Android.Views;
 using Android.Widget;
 using EvdeRen.Data;

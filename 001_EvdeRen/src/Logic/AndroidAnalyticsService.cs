@@ -14,7 +14,7 @@ namespace EvdeRen.Logic
     using EvdeRen.Data.Common;
     using EvdeRen.Data.Common.License;
     using EvdeRen.Droid;
-    using EvdeRen.Droid.CKApp;
+    using static EvdeRen.Droid.CKApp;
     using EvdeRen.Droid.Classes;
     using EvdeRen.Droid.Classes._Activities.Common;
     using EvdeRen.Logic.Services;

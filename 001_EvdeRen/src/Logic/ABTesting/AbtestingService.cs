@@ -12,7 +12,7 @@ namespace EvdeRen.Logic.ABTesting
 
     using EvdeRen.Data;
     using EvdeRen.Data.Common;
-    using EvdeRen.Droid.CKApp;
+    using static EvdeRen.Droid.CKApp;
     using EvdeRen.Droid.Utils;
     using EvdeRen.Logic.License;
 

@@ -1,0 +1,12 @@
+namespace EvdeRen.Droid
+{
+    /// <summary>
+    /// The dialog button the user pressed.
+    /// </summary>
+    public enum ActionButtonEnum
+    {
+        Positive,
+        Negative,
+        Neutral
+    }
+}
