@@ -17,6 +17,7 @@ using EvdeRen.Logic.Tags;
 using EvdeRen.Logic.Transactions;
 using EvdeRen.Logic.Transactions.Repeating;
 using Evderen.Logic.CashFlow;
+using Evderen.Logic.Synchronization.Mergers;
 using Evderen.Logic.Transactions;
 using Evderen.Logic.Transactions.Interfaces;
 using Evderen.Services.CommonLogic.Budgeting;
@@ -111,6 +112,7 @@ namespace EvdeRen.Droid
                 c.Resolve<ITagFavoriteRepository>(), c.Resolve<ITransactionTagLinkRepository>()));
             c.Register<ITagControllerNew>(() => new TagControllerNew(c.Resolve<ITagServiceNew>(), new DateTimeService(), c.Resolve<ISettingsService>()));
             c.Register<IProtoConverter>(() => new ProtoConverter(c.Resolve<IDateTimeService>()));
+            c.Register<IMerger<CategoryTagBinding>>(() => new CategoryTagBindingMerger(c.Resolve<ITagFavoriteRepository>(), c.Resolve<Data.Common.ILogger>()));
             c.Register<IDumpService>(() => new DumpService(c.Resolve<ITransactionService>(), c.Resolve<ICategoryRepository>(), c.Resolve<ITagServiceNew>(), new CsvFormatter()));
             c.Register<IExportService>(() => new ExportService(c.Resolve<ITransactionService>(), c.Resolve<ICategoryService>(), c.Resolve<ITagServiceNew>(), new CsvFormatter(),
                 new RepeatingTransactionService(new RepeatingTransactionRepository(db))));
