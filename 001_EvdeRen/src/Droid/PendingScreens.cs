@@ -15,8 +15,4 @@ namespace EvdeRen.Droid
     public class DailyBillSingleActivity : CustomActivity
     {
     }
-
-    public class SettingsActivity : CustomActivity
-    {
-    }
 }

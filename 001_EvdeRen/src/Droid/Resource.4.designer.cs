@@ -562,6 +562,9 @@ namespace EvdeRen.Droid {
 			
 			// settings, passcode, debug and export: from 0x7f0b1100
 			
+			// aapt resource value: 0x7f0b1100
+			public const int settings_activity = 2131431680;
+			
 			// feed: from 0x7f0b1200
 			
 			// premium: from 0x7f0b1300
