@@ -101,6 +101,7 @@ namespace EvdeRen.Data
         public string PremiumProsTags => "Tags";
         public string PremiumVersion => "Premium version";
         public string Profile => "Profile";
+        public string PurchaseSuccessful => "Thank you! Premium is yours";
         public string Quarterly => "Quarterly";
         public string RateUs => "Rate us";
         public string RepeatEveryTitle => "Repeat every";
@@ -129,6 +130,7 @@ namespace EvdeRen.Data
         public string TransactionRemoved => "Transaction removed";
         public string TransactionSourceTitle => "From account";
         public string Transfer => "Transfer";
+        public string Unlimited => "Unlimited";
         public string UseDiscount => "Use the discount";
         public string Weekly => "Weekly";
         public string WrongCredential => "Wrong e-mail or password";

@@ -6,6 +6,12 @@ using EvdeRen.Data;
 using EvdeRen.Data.Repositories;
 using EvdeRen.Data.Repositories.Interfaces;
 using EvdeRen.Data.Tags;
+using EvdeRen.Droid.Classes.Premium;
+using EvdeRen.Droid.Classes.Premium.Experiments;
+using EvdeRen.Droid.Classes.Premium.TextFormatters;
+using EvdeRen.Droid.Classes._Activities.PremiumScreens;
+using EvdeRen.Droid.Premium;
+using EvdeRen.Droid.Promo;
 using EvdeRen.Droid.Utils;
 using EvdeRen.Logic;
 using EvdeRen.Logic.ABTesting;
@@ -139,6 +145,13 @@ namespace EvdeRen.Droid
             c.Register<IApplicationController>(() => new ApplicationController(c.Resolve<ISettingsService>()));
             c.Register<IAppBackgroundDetector>(() => new AppBackgroundDetector());
             c.Register<ISmsService>(() => new SmsService());
+            c.Register<IBasePremiumtextFormatter>(() => new BasePremiumTextFormatter());
+            c.Register<IPromoManager>(() => new PromoManager(c.Resolve<ISaleService>(), c.Resolve<ISaleManager>(), c.Resolve<IAndroidUtils>(), c.Resolve<IBasePremiumtextFormatter>()));
+            c.Register<IPriceDiscriminationManager>(() => new PriceDiscriminationManager());
+            c.Register<IPremiumButtonsViewHelper>(() => new PremiumButtonsViewHelper(c.Resolve<IPromoManager>(), c.Resolve<IAnalyticsService>(),
+                c.Resolve<IPriceDiscriminationManager>(), c.Resolve<IAbTestingService>(), c.Resolve<ISaleService>(), c.Resolve<IBasePremiumtextFormatter>()));
+            c.Register<IPlatinumPitchFactory>(() => new PlatinumPitchFactory());
+            c.Register<IPremiumActivityIntentFactory>(() => new PremiumActivityIntentFactory());
 
             StartFirstTime();
             c.Resolve<IRemoteConfigService>().GetUpdates();

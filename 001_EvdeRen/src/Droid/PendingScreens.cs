@@ -19,4 +19,12 @@ namespace EvdeRen.Droid
     public class SettingsActivity : CustomActivity
     {
     }
+
+    public class PayOffDebtTransactionActivity : CustomActivity
+    {
+        public static Intent GetIntent(Context context, string debtTransactionUid)
+        {
+            return new Intent(context, typeof(PayOffDebtTransactionActivity)).PutExtra("pay_off_debt_transaction_id", debtTransactionUid);
+        }
+    }
 }

@@ -1,0 +1,7 @@
+namespace EvdeRen.Droid.Classes.Premium.Experiments
+{
+    public interface IPriceDiscriminationManager
+    {
+        bool IsSuitForDiscrimination();
+    }
+}

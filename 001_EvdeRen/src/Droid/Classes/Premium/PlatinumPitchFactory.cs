@@ -1,0 +1,6 @@
+namespace EvdeRen.Droid.Classes.Premium
+{
+    public class PlatinumPitchFactory : IPlatinumPitchFactory
+    {
+    }
+}
