@@ -1,4 +1,5 @@
 using Data.CashFlow;
+using EvdeRen.Data.Sms;
 using EvdeRen.Data.Tags;
 using EvdeRen.Data.Transactions.RepeatingTransactions;
 using SQLite;
@@ -22,6 +23,7 @@ namespace EvdeRen.Data
             CreateTable<TransactionTagLink>();
             CreateTable<CashFlowData>();
             CreateTable<RepeatingTransaction>();
+            CreateTable<SmsBankLink>();
         }
     }
 }

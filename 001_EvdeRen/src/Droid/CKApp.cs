@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Runtime;
 using EvdeRen.Common;
@@ -13,6 +16,8 @@ using EvdeRen.Logic.Categories;
 using EvdeRen.Logic.License;
 using EvdeRen.Logic.Services;
 using EvdeRen.Logic.Sms;
+using EvdeRen.Logic.Sms.Converter;
+using EvdeRen.Logic.Sms.Protocol;
 using EvdeRen.Logic.Tags;
 using EvdeRen.Logic.Transactions;
 using EvdeRen.Logic.Transactions.Repeating;
@@ -23,7 +28,9 @@ using Evderen.Services.CommonLogic.Budgeting;
 using Evderen.Services.CommonLogic.Categories;
 using Evderen.Services.CommonLogic.Currencies;
 using Evderen.Services.CommonLogic.RemoteConfig;
+using Evderen.Services.CommonLogic.Sms.Parser;
 using Evderen.Services.CommonLogic.Transactions;
+using Calvalin.EvdeRen.Logic.Sms.Protocol;
 using Data.CashFlow;
 using Logic.CashFlow;
 using Logic.Categories;
@@ -34,6 +41,7 @@ using Logic.RemoteConfig;
 using Logic.RemoteConfig.Protocol;
 using Logic.RemoteConfig.Settings;
 using Logic.SaleSpace;
+using Logic.Sms.Converter;
 using Logic.Statistics;
 using Logic.Tags;
 using Services.CommonLogic.Common;
@@ -47,6 +55,8 @@ namespace EvdeRen.Droid
     [Application(Theme = "@style/ThemeLight")]
     public class CKApp : Application
     {
+        private readonly List<SmsMessageHolder> smsMessageHolders = new List<SmsMessageHolder>();
+
         public const string NotificationChannelId = "evderen_notifications";
 
         public static CKApp App { get; private set; }
@@ -138,14 +148,34 @@ namespace EvdeRen.Droid
             c.Register<INotificationService>(() => new NotificationService(c.Resolve<IAnalyticsService>()));
             c.Register<IApplicationController>(() => new ApplicationController(c.Resolve<ISettingsService>()));
             c.Register<IAppBackgroundDetector>(() => new AppBackgroundDetector());
-            c.Register<ISmsService>(() => new SmsService());
+            c.Register<ISmsBankSource>(() => new SmsBankRepository(Path.Combine(Path.GetDirectoryName(typeof(CKApp).Assembly.Location), "Resources", "raw", "sms_banks.json")));
+            c.Register<ISmsBankLinkSource>(() => new SmsBankLinkRepository(db));
+            c.Register<ISmsParser>(() => new SmsParser(c.Resolve<ISmsBankSource>(), c.Resolve<ISmsBankLinkSource>()));
+            c.Register<ISmsService>(() => new SmsService(c.Resolve<ISmsBankSource>()));
+            c.Register<ISmsMetaInfoConverter>(() => new SmsMetaInfoConverter());
+            c.Register<ISmsProtocolConverter>(() => new SmsProtocolConverter(new PatternConverter(), new BankConverter()));
 
             StartFirstTime();
             c.Resolve<IRemoteConfigService>().GetUpdates();
         }
 
         /// <summary>
-        /// The A/B groups are drawn once, on the first start.
+        /// Whether this SMS (same sender, same text) was already shown as recognised.
+        /// </summary>
+        public static bool CheckIfSmsRepeated(SmsMessageHolder holder)
+        {
+            lock (App.smsMessageHolders)
+                return App.smsMessageHolders.Any(h => h.PhoneNumber == holder.PhoneNumber && h.Body == holder.Body);
+        }
+
+        public static void SaveMessageHolder(SmsMessageHolder holder)
+        {
+            lock (App.smsMessageHolders)
+                App.smsMessageHolders.Add(holder);
+        }
+
+        /// <summary>
+        /// The A/B groups are drawn and the SMS feature reminder is set once, on the first start.
         /// </summary>
         private void StartFirstTime()
         {
@@ -155,6 +185,7 @@ namespace EvdeRen.Droid
             var abTestingService = IoCContainer.Container.Resolve<IAbTestingService>();
             abTestingService.SetTestGroupForUserMarch2017();
             abTestingService.SetTestGroup2017April();
+            SmsFeatureNotificationHelper.CreateSmsFeatureNotification();
             settingsStorage.SetBool("FirstStartDone", true);
         }
     }

@@ -105,7 +105,7 @@ namespace EvdeRen.Droid
 
 			Log.Info(Tag," Notification completed");
 
-			IoCContainer.Container.Resolve<Logic.IAnalyticsService>().LogEvent(AnalyticEventEnum.RecognizedSmsNotificationShowed);
+			IoCContainer.Container.Resolve<IAnalyticsService>().LogEvent(AnalyticEventEnum.RecognizedSmsNotificationShowed);
 		}
 
 		private SmsMessageHolder GetSmsMessageFromBundle(Bundle bundle)

@@ -2,14 +2,33 @@ using pb = global::Google.ProtocolBuffers;
 
 namespace Proto {
   /// <summary>
-  /// A bank SMS pattern from the server. Nothing reads a field of it yet, so it has none;
-  /// the fields a server sends are skipped.
+  /// A bank SMS pattern from the server: the bank it belongs to, its regular expression and the
+  /// SMS type (purchase, income, ATM withdrawal) as a number.
   /// </summary>
   public sealed class SmsPatternProto : pb::GeneratedMessageLite<SmsPatternProto, SmsPatternProto.Builder> {
     private static readonly SmsPatternProto defaultInstance = new Builder().BuildPartial();
 
+    private bool hasBankUid;
+    private string bankUid_ = "";
+    private bool hasRegex;
+    private string regex_ = "";
+    private bool hasType;
+    private int type_;
+
     public override SmsPatternProto DefaultInstanceForType {
       get { return defaultInstance; }
+    }
+
+    public string BankUid {
+      get { return bankUid_; }
+    }
+
+    public string Regex {
+      get { return regex_; }
+    }
+
+    public int Type {
+      get { return type_; }
     }
 
     public override bool IsInitialized {
@@ -17,10 +36,31 @@ namespace Proto {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
+      if (hasBankUid) {
+        output.WriteString(1, bankUid_);
+      }
+      if (hasRegex) {
+        output.WriteString(2, regex_);
+      }
+      if (hasType) {
+        output.WriteInt32(3, type_);
+      }
     }
 
     public override int SerializedSize {
-      get { return 0; }
+      get {
+        int size = 0;
+        if (hasBankUid) {
+          size += pb::CodedOutputStream.ComputeStringSize(1, bankUid_);
+        }
+        if (hasRegex) {
+          size += pb::CodedOutputStream.ComputeStringSize(2, regex_);
+        }
+        if (hasType) {
+          size += pb::CodedOutputStream.ComputeInt32Size(3, type_);
+        }
+        return size;
+      }
     }
 
     public static Builder CreateBuilder() { return new Builder(); }
@@ -49,11 +89,51 @@ namespace Proto {
       public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
         while (true) {
           uint tag = input.ReadTag();
-          if (tag == 0 || pb::WireFormat.IsEndGroupTag(tag)) {
-            return this;
+          switch (tag) {
+            case 0: {
+              return this;
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag);
+              break;
+            }
+            case 10: {
+              SetBankUid(input.ReadString());
+              break;
+            }
+            case 18: {
+              SetRegex(input.ReadString());
+              break;
+            }
+            case 24: {
+              SetType(input.ReadInt32());
+              break;
+            }
           }
-          ParseUnknownField(input, extensionRegistry, tag);
         }
+      }
+
+      public Builder SetBankUid(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasBankUid = true;
+        result.bankUid_ = value;
+        return this;
+      }
+
+      public Builder SetRegex(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasRegex = true;
+        result.regex_ = value;
+        return this;
+      }
+
+      public Builder SetType(int value) {
+        result.hasType = true;
+        result.type_ = value;
+        return this;
       }
     }
   }

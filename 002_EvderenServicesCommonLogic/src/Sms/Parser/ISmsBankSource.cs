@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Evderen.Services.CommonLogic.Sms.Parser
+{
+    public interface ISmsBankSource
+    {
+        IEnumerable<ISmsBank> GetBanks();
+        IEnumerable<ISmsPattern> GetPatterns();
+    }
+}

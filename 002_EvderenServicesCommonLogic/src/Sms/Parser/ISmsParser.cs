@@ -1,0 +1,7 @@
+namespace Evderen.Services.CommonLogic.Sms.Parser
+{
+    public interface ISmsParser
+    {
+        SmsParseResult ParseSmsMessage(SmsMessageHolder message);
+    }
+}

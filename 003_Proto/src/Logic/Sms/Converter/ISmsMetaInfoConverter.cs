@@ -1,0 +1,9 @@
+namespace Logic.Sms.Converter
+{
+    using EvdeRen.Data.Sms;
+
+    public interface ISmsMetaInfoConverter
+    {
+        SmsMetaInfo Convert(SmsMetaInfoModel smsModel);
+    }
+}
