@@ -34,6 +34,17 @@ namespace EvdeRen.Tests
         }
 
         [Fact]
+        public void BudgetInACurrencyWithNoRateIsReportedNotShown()
+        {
+            int before = Journal.Lines.Length;
+
+            var screen = AppPhone.Start(db => db.Insert(new Category { Uid = "rub", Name = "Cash", CategoryType = CategoryType.Account, CurrencyId = "RUB", PeriodizedLimitAmount = 1000 })).Wait();
+
+            Assert.DoesNotContain("#TopBarBalanceValue \"", screen);
+            Assert.Contains(Journal.Lines.Skip(before), l => l.StartsWith("[Raygun]") && l.Contains("UpdateBudget"));
+        }
+
+        [Fact]
         public void AnalyticsReachEveryServiceAndRevenueIsInUsd()
         {
             var phone = AppPhone.Start(db =>

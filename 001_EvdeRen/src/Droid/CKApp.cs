@@ -121,7 +121,7 @@ namespace EvdeRen.Droid
             c.Register<IBudgetAmountService>(() => new BudgetAmountService(c.Resolve<ICurrencyRateService>(), c.Resolve<IBudgetingPeriodService>(),
                 c.Resolve<Evderen.Services.CommonLogic.Interfaces.ILogger>(), c.Resolve<ITransactionDistributor>()));
             c.Register<IBudgetController>(() => new BudgetController(c.Resolve<IBudgetAmountService>(), c.Resolve<IBudgetingPeriodService>(),
-                c.Resolve<ITransactionDistributor>(), c.Resolve<ICategoryRepository>(), c.Resolve<ISettingsService>()));
+                c.Resolve<ITransactionDistributor>(), c.Resolve<ICategoryRepository>(), c.Resolve<ISettingsService>(), c.Resolve<Data.Common.ILogger>()));
             c.Register<IStatisticValueConverter>(() => new StatisticValueConverter(c.Resolve<ICurrencyService>(), new IdFactory(), c.Resolve<ICategoryBudgetHelper>(), c.Resolve<ICategoryService>()));
             c.Register<IStatisticsController>(() => new StatisticsController(c.Resolve<ISettingsService>(), c.Resolve<IBudgetingPeriodService>()));
             c.Register<ITagServiceNew>(() => new TagServiceNew(c.Resolve<ITagRepositoryNew>(), c.Resolve<IDateTimeService>(), c.Resolve<ITransactionService>(),

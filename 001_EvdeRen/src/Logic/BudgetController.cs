@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvdeRen.Data;
+using EvdeRen.Data.Common;
 using Evderen.Services.CommonLogic.Budgeting;
 using Evderen.Services.CommonLogic.Enums;
 using Evderen.Services.CommonLogic.Transactions;
@@ -10,7 +11,8 @@ namespace EvdeRen.Logic
 {
     /// <summary>
     /// The budget of the current period over the stored categories, in the default currency; an
-    /// expense category's Amount is what went into it this period.
+    /// expense category's Amount is what went into it this period. A budget that can't be computed
+    /// (a currency with no rate) is reported and the screens keep the last one.
     /// </summary>
     public class BudgetController : IBudgetController
     {
@@ -19,10 +21,12 @@ namespace EvdeRen.Logic
         private readonly ITransactionDistributor transactionDistributor;
         private readonly ICategoryRepository categoryRepository;
         private readonly ISettingsService settingsService;
+        private readonly ILogger logger;
 
         public BudgetController(IBudgetAmountService budgetAmountService, IBudgetingPeriodService budgetingPeriodService,
-            ITransactionDistributor transactionDistributor, ICategoryRepository categoryRepository, ISettingsService settingsService)
+            ITransactionDistributor transactionDistributor, ICategoryRepository categoryRepository, ISettingsService settingsService, ILogger logger)
         {
+            this.logger = logger;
             this.budgetAmountService = budgetAmountService;
             this.budgetingPeriodService = budgetingPeriodService;
             this.transactionDistributor = transactionDistributor;
@@ -35,6 +39,20 @@ namespace EvdeRen.Logic
         public BudgetData Budget { get; private set; }
 
         public void UpdateBudget()
+        {
+            try
+            {
+                Budget = ComputeBudget();
+            }
+            catch (Exception exception)
+            {
+                logger.Report(exception, "BudgetController :: UpdateBudget");
+                return;
+            }
+            BudgetUpdated(Budget);
+        }
+
+        private BudgetData ComputeBudget()
         {
             var now = DateTime.Now;
             var periodStartsAt = settingsService.PeriodStartsAt;
@@ -49,8 +67,7 @@ namespace EvdeRen.Logic
                 category.Amount = spent.GetValueOrDefault(category.Uid);
             }
 
-            Budget = budgetAmountService.GetBudget(now, periodStartsAt.Ticks, categories, settingsService.DefaultCurrencyId, settingsService.DurationOfPeriod);
-            BudgetUpdated(Budget);
+            return budgetAmountService.GetBudget(now, periodStartsAt.Ticks, categories, settingsService.DefaultCurrencyId, settingsService.DurationOfPeriod);
         }
     }
 }
