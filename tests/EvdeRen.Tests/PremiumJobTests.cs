@@ -86,6 +86,7 @@ namespace EvdeRen.Tests
             Assert.Contains(lines, l => l.StartsWith("[Flurry] LogEvent OnPayment_Billed") && l.Contains("Price=$19.99, ProductId=" + Store + "premium.unlim.wallet.2016"));
             Assert.Contains(lines, l => l.StartsWith("[Amplitude] logRevenue GPA.") && l.Contains("19.99"));
             Assert.False(IoCContainer.Container.Resolve<ILicenseManager>().HasLicense);
+            Assert.NotEqual("PremiumPitchActivityYearPopup", phone.CurrentActivity.GetType().Name);
         }
 
         [Fact]
@@ -114,7 +115,7 @@ namespace EvdeRen.Tests
                 var lines = Logged(() => phone.Open(0));
 
                 Assert.Equal(screen, phone.CurrentActivity.GetType().Name);
-                Assert.Equal(type != 0, lines.Contains("[Flurry] LogEvent Notification_Opened {Type=" + type + "}"));
+                Assert.Contains("[Flurry] LogEvent Notification_Opened {Type=" + type + "}", lines);
                 Assert.Equal("no notifications", phone.Notifications());
                 phone.Back();
             }

@@ -5,7 +5,8 @@ using Android.OS;
 namespace EvdeRen.Droid
 {
     /// <summary>
-    /// The app's entry: it opens the main screen and leaves the back stack.
+    /// The app's entry: it opens the main screen, with what it was opened with, and leaves the
+    /// back stack.
     /// </summary>
     [Activity(Name = "com.torrovan.evderen.material.LauncherActivity",
         MainLauncher = true,
@@ -16,7 +17,7 @@ namespace EvdeRen.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            StartActivity(new Intent(this, typeof(MainScreenActivity)));
+            StartActivity(new Intent(this, typeof(MainScreenActivity)).PutExtras(Intent));
             Finish();
         }
     }

@@ -47,6 +47,7 @@ namespace EvdeRen.Droid.Classes._Activities.PremiumScreens
             // Note that the activity's own fromScreen field is not set here; only the buttons view
             // receives the value.
             premiumButtonsView.SetFromScreen(PremiumFromScreenEnum.YearOnceSucessToUnlimited);
+            premiumButtonsView.SuccessfullPurchase += HandleSucessfullPurchase;
 
             title.Text = Text.Current.PremiumVersion;
 
