@@ -17,28 +17,31 @@ using Services.CommonLogic.Common;
 namespace EvdeRen.Tests
 {
     /// <summary>
+    /// Settings kept in memory.
+    /// </summary>
+    class MemoryStorage : ISettingsStorage
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        T Get<T>(string key) => values.TryGetValue(key, out var v) ? (T)v : default(T);
+        public string OsVersion => "test";
+        public string Model => "test";
+        public void SetInt(string key, int value) => values[key] = value;
+        public int GetInt(string key) => Get<int>(key);
+        public void SetString(string key, string value) => values[key] = value;
+        public string GetString(string key) => Get<string>(key);
+        public void SetBool(string key, bool value) => values[key] = value;
+        public bool GetBool(string key) => Get<bool>(key);
+        public void SetLong(string key, long value) => values[key] = value;
+        public long GetLong(string key) => Get<long>(key);
+        public void SetStringArray(string key, string[] value) => values[key] = value;
+        public string[] GetStringArray(string key) => Get<string[]>(key);
+    }
+
+    /// <summary>
     /// The app's data layer and services over a database file of its own.
     /// </summary>
     public sealed class AppData : IDisposable
     {
-        class MemoryStorage : ISettingsStorage
-        {
-            readonly Dictionary<string, object> values = new Dictionary<string, object>();
-            T Get<T>(string key) => values.TryGetValue(key, out var v) ? (T)v : default(T);
-            public string OsVersion => "test";
-            public string Model => "test";
-            public void SetInt(string key, int value) => values[key] = value;
-            public int GetInt(string key) => Get<int>(key);
-            public void SetString(string key, string value) => values[key] = value;
-            public string GetString(string key) => Get<string>(key);
-            public void SetBool(string key, bool value) => values[key] = value;
-            public bool GetBool(string key) => Get<bool>(key);
-            public void SetLong(string key, long value) => values[key] = value;
-            public long GetLong(string key) => Get<long>(key);
-            public void SetStringArray(string key, string[] value) => values[key] = value;
-            public string[] GetStringArray(string key) => Get<string[]>(key);
-        }
-
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "evderen-" + Guid.NewGuid());
         public readonly AppDatabase Db;
         public readonly CategoryRepository Categories;

@@ -149,25 +149,5 @@ namespace EvdeRen.Tests
                 protocol.GetUpdates(lastSyncTimestamp, args => { onCompleted(args); Done(args); });
             }
         }
-
-        class MemoryStorage : ISettingsStorage
-        {
-            readonly Dictionary<string, object> values = new Dictionary<string, object>();
-
-            T Get<T>(string key) => values.TryGetValue(key, out object value) ? (T)value : default(T);
-
-            public string OsVersion => "test";
-            public string Model => "test";
-            public void SetInt(string key, int value) => values[key] = value;
-            public int GetInt(string key) => Get<int>(key);
-            public void SetString(string key, string value) => values[key] = value;
-            public string GetString(string key) => Get<string>(key);
-            public void SetBool(string key, bool value) => values[key] = value;
-            public bool GetBool(string key) => Get<bool>(key);
-            public void SetLong(string key, long value) => values[key] = value;
-            public long GetLong(string key) => Get<long>(key);
-            public void SetStringArray(string key, string[] value) => values[key] = value;
-            public string[] GetStringArray(string key) => Get<string[]>(key);
-        }
     }
 }
