@@ -32,6 +32,7 @@ namespace EvdeRen.Data
         public string Conglaturation => "Congratulations!";
         public string CreateAccountToPayDebt => "Create an account to pay off the debt";
         public string Daily => "Daily";
+        public string DebtLeftToPay => "Left to pay: {0}";
         public string DebtReturn => "Debt return";
         public string DeleteRecurrence => "Delete the following repeats too?";
         public string DeleteRecurrenceTitle => "Repeating transaction";

@@ -25,6 +25,8 @@ using Evderen.Services.CommonLogic.Currencies;
 using Evderen.Services.CommonLogic.RemoteConfig;
 using Evderen.Services.CommonLogic.Transactions;
 using Data.CashFlow;
+using Feed.Adapter;
+using Feed.Ui.Interfaces;
 using Logic.CashFlow;
 using Logic.Categories;
 using Logic.Export;
@@ -139,6 +141,8 @@ namespace EvdeRen.Droid
             c.Register<IApplicationController>(() => new ApplicationController(c.Resolve<ISettingsService>()));
             c.Register<IAppBackgroundDetector>(() => new AppBackgroundDetector());
             c.Register<ISmsService>(() => new SmsService());
+            c.Register<IFeedAdapterDataManager>(() => new FeedAdapterDataManager(c.Resolve<ITransactionService>(), c.Resolve<ITransactionController>(),
+                c.Resolve<IRecentlyDeletedTransactionController>(), c.Resolve<ICategoryUiController>(), c.Resolve<IDebtService>(), c.Resolve<ICashFlowService>()));
 
             StartFirstTime();
             c.Resolve<IRemoteConfigService>().GetUpdates();

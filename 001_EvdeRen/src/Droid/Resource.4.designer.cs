@@ -564,6 +564,33 @@ namespace EvdeRen.Droid {
 			
 			// feed: from 0x7f0b1200
 			
+			// aapt resource value: 0x7f0b1200
+			public const int feed_day_card = 2131431936;
+			
+			// aapt resource value: 0x7f0b1201
+			public const int feed_transaction_card = 2131431937;
+			
+			// aapt resource value: 0x7f0b1202
+			public const int feed_goal_card = 2131431938;
+			
+			// aapt resource value: 0x7f0b1203
+			public const int accounts_selector_view = 2131431939;
+			
+			// aapt resource value: 0x7f0b1204
+			public const int select_category_panel_view = 2131431940;
+			
+			// aapt resource value: 0x7f0b1205
+			public const int edit_amount_view = 2131431941;
+			
+			// aapt resource value: 0x7f0b1206
+			public const int edit_transaction_activity = 2131431942;
+			
+			// aapt resource value: 0x7f0b1207
+			public const int daily_bill_fragment = 2131431943;
+			
+			// aapt resource value: 0x7f0b1208
+			public const int daily_bill_list_item = 2131431944;
+			
 			// premium: from 0x7f0b1300
 			
 			// sms and notifications: from 0x7f0b1400
