@@ -39,6 +39,8 @@ using Evderen.Services.CommonLogic.Sms.Parser;
 using Evderen.Services.CommonLogic.Transactions;
 using Calvalin.EvdeRen.Logic.Sms.Protocol;
 using Data.CashFlow;
+using Feed.Adapter;
+using Feed.Ui.Interfaces;
 using Logic.CashFlow;
 using Logic.Categories;
 using Logic.Export;
@@ -169,6 +171,8 @@ namespace EvdeRen.Droid
                 c.Resolve<IPriceDiscriminationManager>(), c.Resolve<IAbTestingService>(), c.Resolve<ISaleService>(), c.Resolve<IBasePremiumtextFormatter>()));
             c.Register<IPlatinumPitchFactory>(() => new PlatinumPitchFactory());
             c.Register<IPremiumActivityIntentFactory>(() => new PremiumActivityIntentFactory());
+            c.Register<IFeedAdapterDataManager>(() => new FeedAdapterDataManager(c.Resolve<ITransactionService>(), c.Resolve<ITransactionController>(),
+                c.Resolve<IRecentlyDeletedTransactionController>(), c.Resolve<ICategoryUiController>(), c.Resolve<IDebtService>(), c.Resolve<ICashFlowService>()));
 
             StartFirstTime();
             c.Resolve<IRemoteConfigService>().GetUpdates();
