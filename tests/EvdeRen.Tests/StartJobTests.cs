@@ -45,6 +45,22 @@ namespace EvdeRen.Tests
         }
 
         [Fact]
+        public void SpendingTheBudgetCannotConvertIsReportedByFabricAndLeftOut()
+        {
+            int before = Journal.Lines.Length;
+
+            var screen = AppPhone.Start(db =>
+            {
+                db.Insert(new Category { Uid = "old", Name = "Old", CategoryType = CategoryType.Account, CurrencyId = "XXX", Deleted = true });
+                db.Insert(new Category { Uid = "trip", Name = "Trip", CategoryType = CategoryType.Expense, CurrencyId = "EUR" });
+                db.Insert(new Transaction { Uid = "t1", SourceUid = "old", DestinationUidVer2 = "trip", SourceAmount = 5, DestinationAmount = 5, Date = DateTime.Now, IsComplete = true });
+            }).Wait();
+
+            Assert.Contains("#TopBarExpenseValue \"0.00 USD\"", screen);
+            Assert.Contains(Journal.Lines.Skip(before), l => l.StartsWith("[Crashlytics] RecordException"));
+        }
+
+        [Fact]
         public void AnalyticsReachEveryServiceAndRevenueIsInUsd()
         {
             var phone = AppPhone.Start(db =>
