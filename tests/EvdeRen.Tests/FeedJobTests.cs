@@ -54,7 +54,6 @@ namespace EvdeRen.Tests
         static Phone OpenFeed(Action<AppDatabase> seed)
         {
             var phone = AppPhone.Start(seed);
-            phone.Up();
             phone.Item("drawer_list_view", 0);
             phone.Wait();
             return phone;
@@ -292,7 +291,6 @@ namespace EvdeRen.Tests
                 Put(db, "taxi", "cash", "trips", 10, Yesterday.AddHours(20));
                 Put(db, "today", "cash", "food", 5, DateTime.Today);
             });
-            phone.Up();
 
             var screen = phone.Item("drawer_list_view", 1);
 

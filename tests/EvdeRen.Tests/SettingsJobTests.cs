@@ -15,10 +15,11 @@ namespace EvdeRen.Tests
     {
         static ISettingsService Settings => IoCContainer.Container.Resolve<ISettingsService>();
 
-        // Main screen -> drawer -> Settings -> the row.
+        // Main screen -> drawer (shown by itself on the first start) -> Settings -> the row.
         static string Open(Phone phone, string row)
         {
-            var rows = phone.Up().Split('\n').Where(l => l.Contains("#SettingsListItemText")).ToList();
+            var screen = phone.Screen();
+            var rows = (screen.Contains("#drawer_list_view") ? screen : phone.Up()).Split('\n').Where(l => l.Contains("#SettingsListItemText")).ToList();
             phone.Item("drawer_list_view", rows.FindIndex(l => l.Contains("\"Settings\"")));
             return phone.Tap(row);
         }

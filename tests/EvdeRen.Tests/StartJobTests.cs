@@ -21,7 +21,7 @@ namespace EvdeRen.Tests
                 db.Insert(new Transaction { Uid = "t1", SourceUid = "cash", DestinationUidVer2 = "food", SourceAmount = 40, DestinationAmount = 40, Date = DateTime.Now, IsComplete = true });
             });
 
-            var screen = phone.Up();
+            var screen = phone.Screen();
 
             Assert.Contains("#TopBarBalanceValue \"1,000.00 USD\"", screen);
             Assert.Contains("#TopBarExpenseValue \"40.00 USD\"", screen);
@@ -31,6 +31,7 @@ namespace EvdeRen.Tests
             IoCContainer.Container.Resolve<ISettingsService>().EmailForSync = "ann@example.com";
             phone.Home();
             Assert.Equal("Profile", DrawerRows(phone.Resume()).First());
+            Assert.Empty(DrawerRows(phone.Start()));
         }
 
         [Fact]

@@ -16,7 +16,8 @@ using Logic.Promo;
 namespace EvdeRen.Droid
 {
     /// <summary>
-    /// The budget summary of the current period, with the drawer to the app's screens.
+    /// The budget summary of the current period, with the drawer to the app's screens; the drawer
+    /// shows itself once, until it has been opened.
     /// </summary>
     [Activity(Name = "com.torrovan.evderen.material.MainScreenActivity",
         Theme = "@style/ThemeLight",
@@ -49,6 +50,12 @@ namespace EvdeRen.Droid
             var drawerList = FindViewById<ListView>(Resource.Id.drawer_list_view);
             drawerList.Adapter = drawerAdapter;
             drawerList.ItemClick += OnDrawerItemClick;
+            var settingsService = IoCContainer.Container.Resolve<ISettingsService>();
+            drawerToggle.DrawerOpened += () => settingsService.DrawerLearned = true;
+            if (!settingsService.DrawerLearned)
+            {
+                drawerLayout.OpenDrawer(drawerList);
+            }
 
             FindViewById<TextView>(Resource.Id.TopBarBalanceHeader).Text = Text.Current.Balance;
             FindViewById<TextView>(Resource.Id.TopBarExpenseHeader).Text = Text.Current.Spendings;

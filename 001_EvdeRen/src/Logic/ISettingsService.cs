@@ -21,6 +21,7 @@ namespace EvdeRen.Logic
         DateTime SaleShownDate { get; set; }
         string DeviceUid { get; }
         bool DontShowSmsWelcomeScreen { get; set; }
+        bool DrawerLearned { get; set; }
         bool NotificationsEnabled { get; set; }
         string PasscodeValue { get; set; }
         string DefaultCurrencyId { get; set; }

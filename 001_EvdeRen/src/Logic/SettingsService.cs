@@ -101,6 +101,12 @@ namespace EvdeRen.Logic
             set { storage.SetBool("DontShowSmsWelcomeScreen", value); }
         }
 
+        public bool DrawerLearned
+        {
+            get { return storage.GetBool("DrawerLearned"); }
+            set { storage.SetBool("DrawerLearned", value); }
+        }
+
         public bool NotificationsEnabled
         {
             get { return storage.GetBool("NotificationsEnabled"); }
