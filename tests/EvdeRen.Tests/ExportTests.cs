@@ -20,7 +20,9 @@ namespace EvdeRen.Tests
         {
             using var data = new AppData();
             var cash = data.Category("cash", CategoryType.Account, held: 70);
-            data.Category("card", CategoryType.BankAccount);
+            var card = data.Category("card", CategoryType.BankAccount);
+            card.CurrentAmount = 40;
+            data.Categories.Update(card);
             data.Category("food", CategoryType.Expense, limit: 200);
             data.Category("salary", CategoryType.Income, limit: 900);
             var tags = new TagServiceNew(new TagRepositoryNew(data.Db), new DateTimeService(), data.TransactionService,
@@ -44,9 +46,9 @@ namespace EvdeRen.Tests
             Assert.StartsWith("sep=,\nDate,Type,From,To,Tags,Amount,Currency,Converted amount,Converted currency,Periodicity,Note", rows[0]);
             Assert.EndsWith(",Expense,cash,food,taxi,12.5,USD,12.5,USD,None,\"Lunch, \"\"big\"\"\"", rows[1]);
             Assert.Equal(new[] { "Name,Budget,Received to date,Icon,Currency", "salary,900,900,,USD" }, rows[2..4]);
-            Assert.Equal(new[] { "Name,Current amount,Icon,Currency", "cash,0,,USD" }, rows[4..6]);
-            Assert.Equal(new[] { "Name,Budget,Received to date,Icon,Currency", "food,200,209.5,,USD" }, rows[6..8]);
-            Assert.Equal(new[] { "Name,Received to date", "taxi,12.5", "" }, rows[8..]);
+            Assert.Equal(new[] { "Name,Current amount,Icon,Currency", "cash,70,,USD", "card,40,,USD" }, rows[4..7]);
+            Assert.Equal(new[] { "Name,Budget,Received to date,Icon,Currency", "food,200,209.5,,USD" }, rows[7..9]);
+            Assert.Equal(new[] { "Name,Received to date", "taxi,12.5", "" }, rows[9..]);
         }
     }
 }

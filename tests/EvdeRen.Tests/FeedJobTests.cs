@@ -139,7 +139,12 @@ namespace EvdeRen.Tests
         [Fact]
         public void SwipedTransactionGoesWithUndoUntilTheFeedIsLeft()
         {
-            var phone = OpenFeed(Spendings);
+            var phone = OpenFeed(db =>
+            {
+                Spendings(db);
+                db.Insert(new Transaction { Uid = "fix", SourceUid = "salary", DestinationUidVer2 = "cash", SourceAmount = 10, DestinationAmount = 10, Date = Yesterday.AddHours(5), Virtual = true });
+            });
+            Assert.Contains(Day(DateTime.Today.AddDays(-3), "980.00 USD"), Rows(phone.Screen()));
 
             var screen = phone.Swipe("recyclerView", 1, "left");
             Assert.Equal(new[] { Day(Yesterday, "1,040.00 USD"), "salary | cash | 50.00 USD" }, Rows(screen).Take(2));

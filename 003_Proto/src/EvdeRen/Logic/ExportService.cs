@@ -99,17 +99,16 @@ namespace EvdeRen.Logic
 			// List for Export Accounts
 			var accounts = new List<string[]>();
 
-			// Union also removes duplicate categories across the four lookups, so an account
+			// Union also removes duplicate categories across the three lookups, so an account
 			// appears once even when it is returned by more than one query.
 			var expenseInfo = this._categoryService.Get(CategoryType.Account, fullDump)
-				.Union(this._categoryService.Get(CategoryType.Account, fullDump))
-				.Union(this._categoryService.Get(CategoryType.BalanceCorrection, fullDump))
+				.Union(this._categoryService.Get(CategoryType.BankAccount, fullDump))
 				.Union(this._categoryService.Get(CategoryType.BalanceCorrection, fullDump));
 			foreach (var expense in expenseInfo)
 			{
 				accounts.Add(new string[]
 				{
-					expense.Name, expense.Amount.ToString(), expense.Icon, expense.CurrencyId
+					expense.Name, expense.Held.ToString(), expense.Icon, expense.CurrencyId
 				});
 			}
 

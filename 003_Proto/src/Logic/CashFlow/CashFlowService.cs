@@ -140,7 +140,7 @@ namespace Logic.CashFlow
 						var nextDayBalance = _repository.Get(logDate.AddDays(1).Date.Ticks).Value;
 						// This undoes the next day's transactions; for example, a next-day balance
 						// of 1000 with expenses 200 and incomes 50 gives 1150.
-						resultBalance = nextDayBalance + (expensesAmount - incomesAmount + virtualsAmount);
+						resultBalance = nextDayBalance + (expensesAmount - incomesAmount - virtualsAmount);
 
 						var balance = cashFlowFactory.Create(logDate.Date.Ticks, resultBalance);
 						if (!_repository.Exist(logDate.Date.Ticks))

@@ -134,7 +134,7 @@ namespace Logic.Statistics
                 var orderedGroup = group.OrderByDescending(v => v.Period).ToList();
 
                 var categoryLimit = category.CategoryType == CategoryType.DebtAccount
-                    ? category.Amount
+                    ? category.Held
                     : category.PeriodizedLimitAmount;
 
                 var categoryLimitInDefaultCurrency = currencyService.ConvertToDefault(categoryLimit, category.CurrencyId);
