@@ -227,13 +227,37 @@ namespace EvdeRen.Device
                 {
                     throw new InvalidOperationException("no receiver " + receiver);
                 }
-                var intent = new Intent(ActivityThread.App, type);
-                foreach (var extra in extras)
-                {
-                    intent.Put(extra.Key, extra.Value);
-                }
-                ActivityThread.SendBroadcast(intent);
+                ActivityThread.SendBroadcast(ExplicitIntent(type, extras));
             });
+        }
+
+        // An outside caller starts the activity class with the extras, as the activity manager does; one not exported is refused.
+        public string Start(string activity, IDictionary<string, object> extras)
+        {
+            return Run(() =>
+            {
+                var type = ActivityThread.FindType(activity);
+                if (type == null || !typeof(Activity).IsAssignableFrom(type))
+                {
+                    throw new InvalidOperationException("no activity " + activity);
+                }
+                var attribute = type.GetCustomAttribute<ActivityAttribute>();
+                if (attribute == null || !(attribute.Exported || attribute.MainLauncher))
+                {
+                    throw new InvalidOperationException("Permission Denial: " + type.Name + " not exported");
+                }
+                ActivityThread.StartActivity(ExplicitIntent(type, extras).AddFlags(ActivityFlags.NewTask), null, -1);
+            });
+        }
+
+        static Intent ExplicitIntent(Type type, IDictionary<string, object> extras)
+        {
+            var intent = new Intent(ActivityThread.App, type);
+            foreach (var extra in extras)
+            {
+                intent.Put(extra.Key, extra.Value);
+            }
+            return intent;
         }
 
         public string Alarms()
@@ -527,7 +551,9 @@ namespace EvdeRen.Device
                 case "sms":
                     return Sms(words[1], Unquote(tail));
                 case "broadcast":
-                    return Broadcast(words[1], words.Skip(2).Select(w => w.Split(new[] { '=' }, 2)).ToDictionary(kv => kv[0], kv => Value(kv[1])));
+                    return Broadcast(words[1], Extras(words));
+                case "start":
+                    return Start(words[1], Extras(words));
                 case "alarms":
                     return Alarms();
                 case "fire":
@@ -551,6 +577,12 @@ namespace EvdeRen.Device
         static string Unquote(string text)
         {
             return text.Length > 1 && text.StartsWith("\"") && text.EndsWith("\"") ? text.Substring(1, text.Length - 2) : text;
+        }
+
+        // The KEY=VALUE words after the command and its class.
+        static Dictionary<string, object> Extras(List<string> words)
+        {
+            return words.Skip(2).Select(w => w.Split(new[] { '=' }, 2)).ToDictionary(kv => kv[0], kv => Value(kv[1]));
         }
 
         // ints are ints, true/false bools, else strings.
