@@ -5,8 +5,6 @@ namespace Android
     {
         public sealed class Permission
         {
-            public const string ReadSms = "android.permission.READ_SMS";
-            public const string ReceiveSms = "android.permission.RECEIVE_SMS";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
         }
     }

@@ -45,11 +45,6 @@ namespace EvdeRen.Device
             get { return ActivityThread.Top; }
         }
 
-        public IReadOnlyList<string> Toasts
-        {
-            get { lock (ActivityThread.Toasts) return ActivityThread.Toasts.ToList(); }
-        }
-
         // Intents the app started outside itself (mail, browser).
         public IReadOnlyList<Intent> SentIntents
         {
@@ -340,11 +335,6 @@ namespace EvdeRen.Device
                 throw new InvalidOperationException("no visible #" + id + (dialog != null ? " in the dialog in front" : " on the screen"));
             }
             return view;
-        }
-
-        public T Find<T>(string id) where T : View
-        {
-            return (T)Find(id);
         }
 
         static RecyclerView.ViewHolder Holder(View view, int n)

@@ -29,11 +29,6 @@ namespace Android.Animation
         readonly List<IAnimatorUpdateListener> listeners = new List<IAnimatorUpdateListener>();
         float[] values;
 
-        public static ValueAnimator OfFloat(params float[] values)
-        {
-            return new ValueAnimator { values = values };
-        }
-
         public long Duration { get; private set; }
 
         public object AnimatedValue { get; private set; }
@@ -42,11 +37,6 @@ namespace Android.Animation
         {
             Duration = duration;
             return this;
-        }
-
-        public void AddUpdateListener(IAnimatorUpdateListener listener)
-        {
-            listeners.Add(listener);
         }
 
         internal override void End()

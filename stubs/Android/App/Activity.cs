@@ -15,7 +15,6 @@ namespace Android.App
     {
         Canceled = 0,
         Ok = -1,
-        FirstUser = 1
     }
 
     public partial class Activity : ContextWrapper
@@ -23,14 +22,6 @@ namespace Android.App
         Window window;
         Resources.Theme theme;
         FragmentManager fragments;
-
-        public Activity()
-        {
-        }
-
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
 
         internal ActivityAttribute Attribute
         {
@@ -59,11 +50,6 @@ namespace Android.App
 
         public bool IsFinishing { get; internal set; }
 
-        public Application Application
-        {
-            get { return ActivityThread.App; }
-        }
-
         public Window Window
         {
             get { return window ?? (window = new Window(this)); }
@@ -89,21 +75,10 @@ namespace Android.App
             return new FragmentManager(this);
         }
 
-        public void SetTheme(int resid)
-        {
-            theme = Resources.App.ThemeOf("@style/" + Resources.App.NameOf(resid));
-        }
-
         public void SetContentView(int layoutResID)
         {
             Window.Content.RemoveAllViews();
             LayoutInflater.Inflate(layoutResID, Window.Content);
-        }
-
-        public void SetContentView(View view)
-        {
-            Window.Content.RemoveAllViews();
-            Window.Content.AddView(view);
         }
 
         public View FindViewById(int id)

@@ -6,10 +6,7 @@ namespace Android.App
 {
     public enum AlarmType
     {
-        RtcWakeup = 0,
         Rtc = 1,
-        ElapsedRealtimeWakeup = 2,
-        ElapsedRealtime = 3
     }
 
     public class AlarmManager : Java.Lang.Object
@@ -24,14 +21,6 @@ namespace Android.App
             {
                 Alarms.RemoveAll(a => a.Item3 == operation);
                 Alarms.Add(Tuple.Create(type, triggerAtMillis, operation));
-            }
-        }
-
-        public void Cancel(PendingIntent operation)
-        {
-            lock (Alarms)
-            {
-                Alarms.RemoveAll(a => a.Item3 == operation);
             }
         }
     }

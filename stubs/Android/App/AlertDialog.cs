@@ -52,12 +52,6 @@ namespace Android.App
             };
         }
 
-        public Button GetButton(int whichButton)
-        {
-            Button button;
-            return buttons.TryGetValue(whichButton, out button) ? button : null;
-        }
-
         public class Builder : Java.Lang.Object
         {
             readonly List<Action<AlertDialog>> steps = new List<Action<AlertDialog>>();
@@ -89,11 +83,6 @@ namespace Android.App
                 return Step(d => d.SetView(view));
             }
 
-            public Builder SetCancelable(bool cancelable)
-            {
-                return Step(d => d.SetCancelable(cancelable));
-            }
-
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 return Step(d => d.SetButton((int)DialogButtonType.Positive, text, handler));
@@ -102,11 +91,6 @@ namespace Android.App
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 return Step(d => d.SetButton((int)DialogButtonType.Negative, text, handler));
-            }
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                return Step(d => d.SetButton((int)DialogButtonType.Neutral, text, handler));
             }
 
             public AlertDialog Create()

@@ -7,10 +7,6 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ApplicationAttribute : Attribute
     {
-        public string Label { get; set; }
-
-        public string Icon { get; set; }
-
         public string Theme { get; set; }
     }
 
@@ -20,8 +16,6 @@ namespace Android.App
         public string Name { get; set; }
 
         public string Label { get; set; }
-
-        public string Icon { get; set; }
 
         public string Theme { get; set; }
 
@@ -44,8 +38,6 @@ namespace Android.App
     public sealed class ServiceAttribute : Attribute
     {
         public string Name { get; set; }
-
-        public bool Exported { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -57,10 +49,6 @@ namespace Android.App
         }
 
         public string[] Actions { get; }
-
-        public string[] Categories { get; set; }
-
-        public int Priority { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]

@@ -21,11 +21,6 @@ namespace Android.App
 
         public DatePicker DatePicker { get; }
 
-        public void UpdateDate(int year, int month, int dayOfMonth)
-        {
-            DatePicker.UpdateDate(year, month, dayOfMonth);
-        }
-
         public virtual void OnClick(IDialogInterface dialog, int which)
         {
             if (which == (int)DialogButtonType.Positive)
@@ -57,11 +52,6 @@ namespace Android.App
             public int MonthOfYear { get; }
 
             public int DayOfMonth { get; }
-
-            public DateTime Date
-            {
-                get { return new DateTime(Year, MonthOfYear + 1, DayOfMonth); }
-            }
         }
     }
 }

@@ -45,20 +45,9 @@ namespace Android.App
             Window.Content.AddView(view);
         }
 
-        public void SetContentView(int layoutResID)
-        {
-            Window.Content.RemoveAllViews();
-            new LayoutInflater(Context).Inflate(layoutResID, Window.Content);
-        }
-
         public View FindViewById(int id)
         {
             return Window.DecorView.FindViewById(id);
-        }
-
-        public T FindViewById<T>(int id) where T : View
-        {
-            return (T)FindViewById(id);
         }
 
         public void SetCancelable(bool flag)

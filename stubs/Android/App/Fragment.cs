@@ -21,21 +21,11 @@ namespace Android.App
             get { return Activity; }
         }
 
-        public Resources Resources
-        {
-            get { return Activity.Resources; }
-        }
-
         public FragmentManager FragmentManager { get; internal set; }
 
         public string Tag { get; internal set; }
 
         public View View { get; private set; }
-
-        public bool IsAdded
-        {
-            get { return State > 0; }
-        }
 
         public virtual void OnCreate(Bundle savedInstanceState)
         {

@@ -25,11 +25,6 @@ namespace Android.App
             return new FragmentTransaction(this);
         }
 
-        public Fragment FindFragmentByTag(string tag)
-        {
-            return fragments.LastOrDefault(f => f.Tag == tag);
-        }
-
         internal void Add(Fragment fragment, int containerId, string tag)
         {
             fragment.Activity = activity;
@@ -81,12 +76,6 @@ namespace Android.App
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag)
         {
             operations.Add(() => manager.Add(fragment, containerViewId, tag));
-            return this;
-        }
-
-        public FragmentTransaction Remove(Fragment fragment)
-        {
-            operations.Add(() => manager.Remove(fragment));
             return this;
         }
 

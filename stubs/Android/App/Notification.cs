@@ -41,19 +41,10 @@ namespace Android.App
 
     public enum NotificationImportance
     {
-        Low = 2,
-        Default = 3,
-        High = 4
     }
 
     public class NotificationChannel : Java.Lang.Object
     {
-        public NotificationChannel(string id, string name, NotificationImportance importance)
-        {
-            Id = id;
-            Name = name;
-        }
-
         public string Id { get; }
 
         public string Name { get; }
@@ -71,10 +62,6 @@ namespace Android.App
         public void Cancel(int id)
         {
             ActivityThread.CancelNotification(id);
-        }
-
-        public void CreateNotificationChannel(NotificationChannel channel)
-        {
         }
     }
 }

@@ -12,7 +12,6 @@ namespace Android.App
         UpdateCurrent = 0x08000000,
         CancelCurrent = 0x10000000,
         NoCreate = 0x20000000,
-        OneShot = 0x40000000
     }
 
     public sealed class PendingIntent : Java.Lang.Object
@@ -39,11 +38,6 @@ namespace Android.App
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
         {
             return Get("broadcast", requestCode, intent, flags);
-        }
-
-        public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-        {
-            return Get("service", requestCode, intent, flags);
         }
 
         static PendingIntent Get(string kind, int requestCode, Intent intent, PendingIntentFlags flags)
@@ -75,14 +69,6 @@ namespace Android.App
             lock (tokens)
             {
                 tokens.Clear();
-            }
-        }
-
-        public void Cancel()
-        {
-            lock (tokens)
-            {
-                tokens.Remove(key);
             }
         }
 

@@ -13,11 +13,6 @@ namespace Android.App
 
         public bool Indeterminate { get; set; } = true;
 
-        public static ProgressDialog Show(Context context, string title, string message)
-        {
-            return Show(context, title, message, true, false);
-        }
-
         public static ProgressDialog Show(Context context, string title, string message, bool indeterminate, bool cancelable)
         {
             var dialog = new ProgressDialog(context) { Indeterminate = indeterminate };

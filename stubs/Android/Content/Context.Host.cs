@@ -37,11 +37,6 @@ namespace Android.Content
             get { return Resources.App.ThemeOf(null); }
         }
 
-        public Context ApplicationContext
-        {
-            get { return Application.Context; }
-        }
-
         public string PackageName
         {
             get { return PackageManager.Manifest.Package; }
@@ -69,8 +64,6 @@ namespace Android.Content
                     return AlarmManager.Instance;
                 case ClipboardService:
                     return ClipboardManager.Instance;
-                case ConnectivityService:
-                    return ConnectivityManager.Instance;
                 default:
                     return null;
             }
@@ -106,11 +99,6 @@ namespace Android.Content
         public void StartService(Intent service)
         {
             ActivityThread.StartService(service);
-        }
-
-        public void SendBroadcast(Intent intent)
-        {
-            ActivityThread.SendBroadcast(intent);
         }
     }
 }

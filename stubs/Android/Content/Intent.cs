@@ -17,7 +17,6 @@ namespace Android.Content
     public class Intent : Java.Lang.Object, IParcelable
     {
         public const string ActionSend = "android.intent.action.SEND";
-        public const string ActionView = "android.intent.action.VIEW";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraText = "android.intent.extra.TEXT";
@@ -83,21 +82,9 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetData(Android.Net.Uri data)
-        {
-            Data = data;
-            return this;
-        }
-
         public Intent AddFlags(ActivityFlags flags)
         {
             Flags |= flags;
-            return this;
-        }
-
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
             return this;
         }
 
@@ -157,11 +144,6 @@ namespace Android.Content
             return this;
         }
 
-        public bool HasExtra(string name)
-        {
-            return extras != null && extras.ContainsKey(name);
-        }
-
         public void RemoveExtra(string name)
         {
             extras?.Remove(name);
@@ -177,11 +159,6 @@ namespace Android.Content
             return extras == null ? defaultValue : extras.GetInt(name, defaultValue);
         }
 
-        public long GetLongExtra(string name, long defaultValue)
-        {
-            return extras == null ? defaultValue : extras.GetLong(name, defaultValue);
-        }
-
         public bool GetBooleanExtra(string name, bool defaultValue)
         {
             return extras == null ? defaultValue : extras.GetBoolean(name, defaultValue);
@@ -190,11 +167,6 @@ namespace Android.Content
         public long[] GetLongArrayExtra(string name)
         {
             return (long[])extras?[name];
-        }
-
-        public string[] GetStringArrayExtra(string name)
-        {
-            return (string[])extras?[name];
         }
 
         internal string FilterKey

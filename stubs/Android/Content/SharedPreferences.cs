@@ -11,8 +11,6 @@ namespace Android.Content
 {
     public interface ISharedPreferences
     {
-        bool Contains(string key);
-
         string GetString(string key, string defValue);
 
         int GetInt(string key, int defValue);
@@ -34,13 +32,7 @@ namespace Android.Content
 
         ISharedPreferencesEditor PutBoolean(string key, bool value);
 
-        ISharedPreferencesEditor Remove(string key);
-
-        ISharedPreferencesEditor Clear();
-
         bool Commit();
-
-        void Apply();
     }
 
     internal class SharedPreferences : Java.Lang.Object, ISharedPreferences

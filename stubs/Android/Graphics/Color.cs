@@ -13,11 +13,6 @@ namespace Android.Graphics
             this.argb = argb;
         }
 
-        public static Color Black
-        {
-            get { return new Color(unchecked((int)0xFF000000)); }
-        }
-
         public static Color White
         {
             get { return new Color(-1); }
@@ -26,31 +21,6 @@ namespace Android.Graphics
         public static Color Red
         {
             get { return new Color(unchecked((int)0xFFFF0000)); }
-        }
-
-        public static Color Transparent
-        {
-            get { return new Color(0); }
-        }
-
-        public byte A
-        {
-            get { return (byte)(argb >> 24); }
-        }
-
-        public byte R
-        {
-            get { return (byte)(argb >> 16); }
-        }
-
-        public byte G
-        {
-            get { return (byte)(argb >> 8); }
-        }
-
-        public byte B
-        {
-            get { return (byte)argb; }
         }
 
         public static Color Argb(int alpha, int red, int green, int blue)

@@ -32,8 +32,6 @@ namespace Android.Graphics
 
         public sealed class Style : Java.Lang.Object
         {
-            public static readonly Style Fill = new Style();
-            public static readonly Style Stroke = new Style();
             public static readonly Style FillAndStroke = new Style();
         }
     }

@@ -10,8 +10,6 @@ namespace Android.Graphics
 
         internal string Name { get; }
 
-        public static Typeface Default { get; } = new Typeface("sans-serif");
-
         public static Typeface CreateFromAsset(Android.Content.Res.AssetManager mgr, string path)
         {
             return new Typeface(path);

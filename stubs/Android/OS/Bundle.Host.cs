@@ -63,11 +63,6 @@ namespace Android.OS
             Map[key] = value;
         }
 
-        public void PutLong(string key, long value)
-        {
-            Map[key] = value;
-        }
-
         public void PutBoolean(string key, bool value)
         {
             Map[key] = value;

@@ -5,10 +5,6 @@ namespace Android.OS
 {
     public class Handler : Java.Lang.Object
     {
-        public Handler()
-        {
-        }
-
         public Handler(Looper looper)
         {
         }
@@ -17,22 +13,6 @@ namespace Android.OS
         {
             Looper.Post(action, 0, this);
             return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            Looper.Post(action, delayMillis, this);
-            return true;
-        }
-
-        public void RemoveCallbacks(Action action)
-        {
-            Looper.Remove(this, action);
-        }
-
-        public void RemoveCallbacksAndMessages(Java.Lang.Object token)
-        {
-            Looper.Remove(this, null);
         }
     }
 }

@@ -25,11 +25,6 @@ namespace Android.OS
 
         public static Looper MainLooper { get; } = new Looper();
 
-        public static Looper MyLooper()
-        {
-            return IsUiThread ? MainLooper : null;
-        }
-
         internal static List<Exception> Crashes { get; } = new List<Exception>();
 
         internal static bool IsUiThread

@@ -45,14 +45,6 @@ namespace Android.Runtime
                 classes[name] = type;
         }
 
-        /// <summary>
-        /// The calls made on Java-side stand-ins, oldest first, as "com/amplitude/api/Identify.set(Ljava/lang/String;D)Lcom/amplitude/api/Identify;".
-        /// </summary>
-        public static string[] Calls
-        {
-            get { lock (sync) return calls.ToArray(); }
-        }
-
         internal static IntPtr NewRef(object target)
         {
             if (target == null)

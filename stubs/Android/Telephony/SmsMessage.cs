@@ -14,11 +14,6 @@ namespace Android.Telephony
 
         public string OriginatingAddress { get; private set; }
 
-        public static SmsMessage CreateFromPdu(byte[] pdu, string format)
-        {
-            return CreateFromPdu(pdu);
-        }
-
         public static SmsMessage CreateFromPdu(byte[] pdu)
         {
             var message = new SmsMessage();

@@ -5,12 +5,6 @@ namespace Android.Util
     {
         public float Density { get; set; } = 2f;
 
-        public int DensityDpi { get; set; } = 320;
-
-        public float ScaledDensity { get; set; } = 2f;
-
-        public int WidthPixels { get; set; } = 720;
-
         public int HeightPixels { get; set; } = 1280;
     }
 }

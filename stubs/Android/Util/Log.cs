@@ -11,24 +11,9 @@ namespace Android.Util
             return 0;
         }
 
-        public static int Verbose(string tag, string msg)
-        {
-            return Write("V", tag, msg);
-        }
-
-        public static int Debug(string tag, string msg)
-        {
-            return Write("D", tag, msg);
-        }
-
         public static int Info(string tag, string msg)
         {
             return Write("I", tag, msg);
-        }
-
-        public static int Warn(string tag, string msg)
-        {
-            return Write("W", tag, msg);
         }
 
         public static int Error(string tag, string msg)

@@ -7,7 +7,6 @@ namespace Android.Views
     public enum GravityFlags
     {
         Left = 3,
-        Right = 5,
         Start = 0x800003,
         End = 0x800005
     }

@@ -5,8 +5,6 @@ namespace Android.Views
     {
         Down = 0,
         Up = 1,
-        Move = 2,
-        Cancel = 3
     }
 
     public class MotionEvent : Java.Lang.Object
@@ -17,15 +15,5 @@ namespace Android.Views
         }
 
         public MotionEventActions Action { get; }
-
-        public float GetX()
-        {
-            return 0;
-        }
-
-        public float GetY()
-        {
-            return 0;
-        }
     }
 }

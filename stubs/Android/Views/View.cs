@@ -148,11 +148,6 @@ namespace Android.Views
             get { return LongClick != null; }
         }
 
-        public void SetOnClickListener(IOnClickListener l)
-        {
-            clickListener = l;
-        }
-
         public void SetOnTouchListener(IOnTouchListener l)
         {
             touchListener = l;
@@ -227,11 +222,6 @@ namespace Android.Views
             return y + TranslationY;
         }
 
-        public void SetX(float value)
-        {
-            x = value - TranslationX;
-        }
-
         public void SetY(float value)
         {
             y = value - TranslationY;
@@ -251,33 +241,9 @@ namespace Android.Views
             PaddingBottom = bottom;
         }
 
-        public void SetBackgroundColor(Color color)
-        {
-            Background = new ColorDrawable(color);
-        }
-
         public void SetBackgroundResource(int resid)
         {
             Background = resid == 0 ? null : new Drawable { ResourceId = resid };
-        }
-
-        public void StartAnimation(Animations.Animation animation)
-        {
-            Animation = animation;
-            animation.Start(this);
-        }
-
-        public void ClearAnimation()
-        {
-            Animation = null;
-        }
-
-        public void Invalidate()
-        {
-        }
-
-        public void RequestLayout()
-        {
         }
 
         protected virtual void OnFinishInflate()

@@ -34,11 +34,6 @@ namespace Android.Views
             get { return children; }
         }
 
-        public int ChildCount
-        {
-            get { return children.Count; }
-        }
-
         public View GetChildAt(int index)
         {
             return index >= 0 && index < children.Count ? children[index] : null;
@@ -51,12 +46,6 @@ namespace Android.Views
 
         public void AddView(View child)
         {
-            AddView(child, -1);
-        }
-
-        public void AddView(View child, LayoutParams @params)
-        {
-            child.LayoutParameters = @params;
             AddView(child, -1);
         }
 
@@ -171,14 +160,6 @@ namespace Android.Views
             public int RightMargin { get; set; }
 
             public int BottomMargin { get; set; }
-
-            public void SetMargins(int left, int top, int right, int bottom)
-            {
-                LeftMargin = left;
-                TopMargin = top;
-                RightMargin = right;
-                BottomMargin = bottom;
-            }
         }
     }
 }

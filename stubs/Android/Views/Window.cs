@@ -45,16 +45,6 @@ namespace Android.Views
             Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask);
         }
 
-        public void AddFlags(WindowManagerFlags flags)
-        {
-            SetFlags(flags, flags);
-        }
-
-        public void ClearFlags(WindowManagerFlags flags)
-        {
-            SetFlags(0, flags);
-        }
-
         public void SetBackgroundDrawable(Drawable drawable)
         {
             DecorView.Background = drawable;

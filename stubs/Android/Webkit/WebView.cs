@@ -16,21 +16,6 @@ namespace Android.Webkit
         }
 
         public string Url { get; private set; }
-
-        public void SetWebViewClient(WebViewClient client)
-        {
-            this.client = client;
-        }
-
-        public void LoadUrl(string url)
-        {
-            Url = url;
-            Looper.Post(() =>
-            {
-                client.OnPageStarted(this, url, null);
-                client.OnPageFinished(this, url);
-            });
-        }
     }
 
     public class WebViewClient : Java.Lang.Object

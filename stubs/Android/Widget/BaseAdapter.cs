@@ -10,8 +10,6 @@ namespace Android.Widget
     {
         int Count { get; }
 
-        Java.Lang.Object GetItem(int position);
-
         long GetItemId(int position);
 
         int GetItemViewType(int position);
@@ -36,11 +34,6 @@ namespace Android.Widget
         public virtual int GetItemViewType(int position)
         {
             return 0;
-        }
-
-        public virtual int ViewTypeCount
-        {
-            get { return 1; }
         }
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);

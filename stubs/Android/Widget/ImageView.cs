@@ -25,34 +25,16 @@ namespace Android.Widget
             }
         }
 
-        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         internal int ImageResource { get; private set; }
 
         public void SetImageResource(int resId)
         {
             ImageResource = resId;
         }
-
-        public void SetImageDrawable(Drawable drawable)
-        {
-            ImageResource = drawable?.ResourceId ?? 0;
-        }
-
-        public void SetImageBitmap(Bitmap bm)
-        {
-            ImageResource = bm?.ResourceId ?? 0;
-        }
     }
 
     public class ImageButton : ImageView
     {
-        public ImageButton(Context context) : base(context)
-        {
-        }
-
         public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

@@ -13,10 +13,6 @@ namespace Android.Widget
         readonly List<int> rowTypes = new List<int>();
         IListAdapter adapter;
 
-        public ListView(Context context) : this(context, null)
-        {
-        }
-
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -41,11 +37,6 @@ namespace Android.Widget
                 rowTypes.Clear();
                 RequestRowLayout();
             }
-        }
-
-        public int HeaderViewsCount
-        {
-            get { return headers.Count; }
         }
 
         public void AddHeaderView(View v)

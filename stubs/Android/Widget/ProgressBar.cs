@@ -17,9 +17,5 @@ namespace Android.Widget
         }
 
         public Drawable IndeterminateDrawable { get; set; } = new Drawable();
-
-        public int Progress { get; set; }
-
-        public int Max { get; set; } = 100;
     }
 }

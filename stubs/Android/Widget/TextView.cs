@@ -29,10 +29,6 @@ namespace Android.Widget
         {
         }
 
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         static string Attribute(IAttributeSet attrs, string name)
         {
             var value = attrs.GetAttributeValue(AndroidNs, name);
@@ -74,11 +70,6 @@ namespace Android.Widget
             TextFormatted = type == BufferType.Spannable && !(text is ISpannable) ? new SpannableString(text.ToString()) : text;
         }
 
-        public void SetText(int resid)
-        {
-            Text = Resources.GetString(resid);
-        }
-
         public void SetTextColor(Color color)
         {
             TextColor = color;
@@ -95,22 +86,13 @@ namespace Android.Widget
 
         public sealed class BufferType : Java.Lang.Object
         {
-            public static readonly BufferType Normal = new BufferType();
             public static readonly BufferType Spannable = new BufferType();
         }
     }
 
     public class EditText : TextView
     {
-        public EditText(Context context) : base(context)
-        {
-        }
-
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public EditText(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle)
         {
         }
 
@@ -129,10 +111,6 @@ namespace Android.Widget
         }
 
         public Button(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public Button(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle)
         {
         }
     }

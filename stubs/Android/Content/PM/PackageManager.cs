@@ -20,19 +20,14 @@ namespace Android.Content.PM
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1
     }
 
     [Flags]
     public enum ConfigChanges
     {
-        Locale = 4,
-        Keyboard = 16,
         KeyboardHidden = 32,
         Orientation = 128,
-        ScreenSize = 1024
     }
 
     public enum Permission
@@ -44,7 +39,6 @@ namespace Android.Content.PM
     [Flags]
     public enum PackageInfoFlags
     {
-        Activities = 1,
         MetaData = 128
     }
 

@@ -5,8 +5,6 @@ namespace Android.Graphics.Drawables
     {
         internal int ResourceId { get; set; }
 
-        public int Alpha { get; set; } = 255;
-
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {
         }

@@ -3,6 +3,5 @@ namespace Java.Lang
 {
     public interface ICharSequence
     {
-        int Length();
     }
 }

@@ -10,11 +10,6 @@ namespace Org.Json
     {
         readonly List<object> values;
 
-        public JSONArray(ICollection copyFrom)
-        {
-            values = copyFrom.Cast<object>().ToList();
-        }
-
         public override string ToString()
         {
             var json = new StringBuilder();

@@ -5,8 +5,6 @@ namespace Android.Views.Animations
 {
     public class Animation : Java.Lang.Object
     {
-        public long Duration { get; set; }
-
         public event EventHandler<AnimationEventArgs> AnimationStart;
 
         public event EventHandler<AnimationEventArgs> AnimationEnd;
@@ -25,14 +23,6 @@ namespace Android.Views.Animations
             }
 
             public Animation Animation { get; }
-        }
-    }
-
-    public static class AnimationUtils
-    {
-        public static Animation LoadAnimation(Android.Content.Context context, int id)
-        {
-            return new Animation();
         }
     }
 }

@@ -10,8 +10,6 @@ namespace Android.Support.Design.Widget
 {
     public sealed class Snackbar : Java.Lang.Object
     {
-        public const int LengthIndefinite = -2;
-        public const int LengthShort = -1;
         public const int LengthLong = 0;
 
         static Snackbar shown;
@@ -31,16 +29,6 @@ namespace Android.Support.Design.Widget
             bar.AddView(new TextView(view.Context) { Id = Resources.App.IdOf("id", "snackbar_text"), Text = text });
             action = new Button(view.Context) { Id = Resources.App.IdOf("id", "snackbar_action"), Visibility = ViewStates.Gone };
             bar.AddView(action);
-        }
-
-        public View View
-        {
-            get { return bar; }
-        }
-
-        public bool IsShown
-        {
-            get { return shown == this; }
         }
 
         public static Snackbar Make(View view, string text, int duration)

@@ -15,11 +15,6 @@ namespace Android.Support.V4.App
             {
             }
 
-            public Builder(Context context, string channelId)
-            {
-                notification.ChannelId = channelId;
-            }
-
             public Builder SetContentTitle(string title)
             {
                 notification.Title = title;
@@ -111,11 +106,6 @@ namespace Android.Support.V4.App
         public void Notify(int id, Notification notification)
         {
             NotificationManager.Instance.Notify(id, notification);
-        }
-
-        public void Cancel(int id)
-        {
-            NotificationManager.Instance.Cancel(id);
         }
     }
 }

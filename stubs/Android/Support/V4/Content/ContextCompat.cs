@@ -12,15 +12,5 @@ namespace Android.Support.V4.Content
         {
             return ActivityThread.DeniedPermissions.Contains(permission) ? Permission.Denied : Permission.Granted;
         }
-
-        public static int GetColor(Context context, int id)
-        {
-            return context.Resources.GetColor(id).ToArgb();
-        }
-
-        public static Drawable GetDrawable(Context context, int id)
-        {
-            return context.Resources.GetDrawable(id);
-        }
     }
 }

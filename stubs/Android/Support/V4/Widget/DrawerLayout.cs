@@ -12,10 +12,6 @@ namespace Android.Support.V4.Widget
         readonly List<IDrawerListener> listeners = new List<IDrawerListener>();
         readonly HashSet<View> open = new HashSet<View>();
 
-        public DrawerLayout(Context context) : base(context)
-        {
-        }
-
         public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -43,17 +39,6 @@ namespace Android.Support.V4.Widget
 
         public void AddDrawerListener(IDrawerListener listener)
         {
-            listeners.Add(listener);
-        }
-
-        public void RemoveDrawerListener(IDrawerListener listener)
-        {
-            listeners.Remove(listener);
-        }
-
-        public void SetDrawerListener(IDrawerListener listener)
-        {
-            listeners.Clear();
             listeners.Add(listener);
         }
 
@@ -104,11 +89,6 @@ namespace Android.Support.V4.Widget
             return open.Contains(Drawer(gravity));
         }
 
-        public bool IsDrawerOpen(View drawer)
-        {
-            return open.Contains(drawer);
-        }
-
         public interface IDrawerListener
         {
             void OnDrawerClosed(View drawerView);
@@ -116,8 +96,6 @@ namespace Android.Support.V4.Widget
             void OnDrawerOpened(View drawerView);
 
             void OnDrawerSlide(View drawerView, float slideOffset);
-
-            void OnDrawerStateChanged(int newState);
         }
     }
 }

@@ -34,13 +34,5 @@ namespace Android.Support.V7.App
         {
             toolbar.HasNavigation = showHomeAsUp;
         }
-
-        public void SetHomeButtonEnabled(bool enabled)
-        {
-        }
-
-        public void SetDisplayShowTitleEnabled(bool showTitle)
-        {
-        }
     }
 }

@@ -18,10 +18,6 @@ namespace Android.Support.V7.Widget
         LayoutManager layout;
         int laidOutCount = -1;
 
-        public RecyclerView(Context context) : base(context)
-        {
-        }
-
         public RecyclerView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -45,46 +41,16 @@ namespace Android.Support.V7.Widget
             RequestRowLayout();
         }
 
-        public Adapter GetAdapter()
-        {
-            return adapter;
-        }
-
         public void SetLayoutManager(LayoutManager layout)
         {
             this.layout = layout;
             layout.Owner = this;
         }
 
-        public LayoutManager GetLayoutManager()
-        {
-            return layout;
-        }
-
         public void SetOnScrollListener(OnScrollListener listener)
         {
             scrollListeners.Clear();
             scrollListeners.Add(listener);
-        }
-
-        public void AddOnScrollListener(OnScrollListener listener)
-        {
-            scrollListeners.Add(listener);
-        }
-
-        public void ScrollToPosition(int position)
-        {
-            layout?.ScrollToPosition(position);
-        }
-
-        public void SmoothScrollToPosition(int position)
-        {
-            layout?.ScrollToPosition(position);
-        }
-
-        public ViewHolder FindViewHolderForAdapterPosition(int position)
-        {
-            return holders.FirstOrDefault(h => h.AdapterPosition == position);
         }
 
         public int GetChildAdapterPosition(View child)
@@ -161,11 +127,6 @@ namespace Android.Support.V7.Widget
                 return 0;
             }
 
-            public virtual long GetItemId(int position)
-            {
-                return NoPosition;
-            }
-
             public void NotifyDataSetChanged()
             {
                 Owner?.RequestRowLayout();
@@ -181,19 +142,9 @@ namespace Android.Support.V7.Widget
                 Owner?.RequestRowLayout();
             }
 
-            public void NotifyItemInserted(int position)
-            {
-                Owner?.Shift(position, 1);
-            }
-
             public void NotifyItemRangeInserted(int positionStart, int itemCount)
             {
                 Owner?.Shift(positionStart, itemCount);
-            }
-
-            public void NotifyItemRemoved(int position)
-            {
-                Owner?.Shift(position, -1);
             }
 
             public void NotifyItemRangeRemoved(int positionStart, int itemCount)
@@ -214,11 +165,6 @@ namespace Android.Support.V7.Widget
             internal int Position { get; set; } = NoPosition;
 
             public int AdapterPosition
-            {
-                get { return Position; }
-            }
-
-            public int LayoutPosition
             {
                 get { return Position; }
             }
@@ -245,17 +191,12 @@ namespace Android.Support.V7.Widget
             public virtual void OnScrolled(RecyclerView recyclerView, int dx, int dy)
             {
             }
-
-            public virtual void OnScrollStateChanged(RecyclerView recyclerView, int newState)
-            {
-            }
         }
     }
 
     public class LinearLayoutManager : RecyclerView.LayoutManager
     {
         public const int Vertical = 1;
-        public const int Horizontal = 0;
 
         public LinearLayoutManager(Context context) : this(context, Vertical, false)
         {
@@ -276,20 +217,6 @@ namespace Android.Support.V7.Widget
         public int FindLastVisibleItemPosition()
         {
             return ItemCount - 1;
-        }
-
-        public int FindFirstCompletelyVisibleItemPosition()
-        {
-            return FindFirstVisibleItemPosition();
-        }
-
-        public int FindLastCompletelyVisibleItemPosition()
-        {
-            return FindLastVisibleItemPosition();
-        }
-
-        public void ScrollToPositionWithOffset(int position, int offset)
-        {
         }
     }
 }

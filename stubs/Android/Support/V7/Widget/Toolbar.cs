@@ -8,10 +8,6 @@ namespace Android.Support.V7.Widget
 {
     public class Toolbar : ViewGroup
     {
-        public Toolbar(Context context) : base(context)
-        {
-        }
-
         public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -41,17 +37,6 @@ namespace Android.Support.V7.Widget
         }
 
         public class NavigationClickEventArgs : EventArgs
-        {
-        }
-    }
-
-    public class CardView : Android.Widget.FrameLayout
-    {
-        public CardView(Context context) : base(context)
-        {
-        }
-
-        public CardView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
     }

@@ -14,8 +14,6 @@ namespace Android.BillingClient.Api
         ServiceDisconnected = -1,
         Ok = 0,
         UserCancelled = 1,
-        ItemUnavailable = 4,
-        Error = 6
     }
 
     public enum PurchaseState
