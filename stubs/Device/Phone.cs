@@ -21,14 +21,10 @@ namespace EvdeRen.Device
 {
     public class Phone
     {
-        readonly Assembly app;
-        int toastsShown;
+        // How long the main looper must stay idle after a command before the screen is read.
+        const int QuietMillis = 100;
 
-        // The app built into the device (by default EvdeRen.Droid), or another one.
-        public Phone(Assembly app = null)
-        {
-            this.app = app ?? Assembly.Load(typeof(Phone).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "AppAssembly").Value);
-        }
+        int toastsShown;
 
         // The device's data folder (shared_prefs, databases, sdcard); by default $EVDEREN_DEVICE_DIR or ./device-data.
         public string DataDir
@@ -36,9 +32,6 @@ namespace EvdeRen.Device
             get { return ActivityThread.DataDir; }
             set { ActivityThread.DataDir = value; }
         }
-
-        // How long the main looper must stay idle after a command before the screen is read.
-        public int QuietMillis { get; set; } = 100;
 
         public Activity CurrentActivity
         {
@@ -54,7 +47,7 @@ namespace EvdeRen.Device
         // Starts the app afresh, as a new process: the [Application]'s OnCreate, then the MainLauncher activity.
         public string Start()
         {
-            ActivityThread.Load(app);
+            ActivityThread.Load(typeof(EvdeRen.Droid.CKApp).Assembly);
             toastsShown = 0;
             return Run(() =>
             {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using EvdeRen.Data;
 using EvdeRen.Device;
-using EvdeRen.Droid;
 
 namespace EvdeRen.Tests
 {
@@ -14,7 +13,7 @@ namespace EvdeRen.Tests
     {
         public static Phone Start(Action<AppDatabase> seed = null)
         {
-            var phone = new Phone(typeof(CKApp).Assembly) { DataDir = Path.Combine(Path.GetTempPath(), "evderen-test-" + Guid.NewGuid().ToString("N")) };
+            var phone = new Phone() { DataDir = Path.Combine(Path.GetTempPath(), "evderen-test-" + Guid.NewGuid().ToString("N")) };
             if (seed != null)
             {
                 Directory.CreateDirectory(Path.Combine(phone.DataDir, "databases"));

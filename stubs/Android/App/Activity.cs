@@ -32,8 +32,6 @@ namespace Android.App
 
         internal bool Resumed { get; private set; }
 
-        internal bool Destroyed { get; private set; }
-
         internal Activity ResultTo { get; set; }
 
         internal int RequestCode { get; set; } = -1;
@@ -234,7 +232,6 @@ namespace Android.App
         {
             FragmentManager.MoveTo(0);
             OnDestroy();
-            Destroyed = true;
         }
 
         internal void PerformActivityResult(int requestCode, Result resultCode, Intent data)

@@ -39,17 +39,6 @@ namespace Android.App
         }
     }
 
-    public enum NotificationImportance
-    {
-    }
-
-    public class NotificationChannel : Java.Lang.Object
-    {
-        public string Id { get; }
-
-        public string Name { get; }
-    }
-
     public class NotificationManager : Java.Lang.Object
     {
         internal static NotificationManager Instance { get; } = new NotificationManager();
@@ -57,11 +46,6 @@ namespace Android.App
         public void Notify(int id, Notification notification)
         {
             ActivityThread.Notify(id, notification);
-        }
-
-        public void Cancel(int id)
-        {
-            ActivityThread.CancelNotification(id);
         }
     }
 }

@@ -12,15 +12,5 @@ namespace Android.App
         }
 
         public bool Indeterminate { get; set; } = true;
-
-        public static ProgressDialog Show(Context context, string title, string message, bool indeterminate, bool cancelable)
-        {
-            var dialog = new ProgressDialog(context) { Indeterminate = indeterminate };
-            dialog.SetTitle(title);
-            dialog.SetMessage(message);
-            dialog.SetCancelable(cancelable);
-            dialog.Show();
-            return dialog;
-        }
     }
 }

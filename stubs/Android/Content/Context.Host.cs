@@ -25,7 +25,6 @@ namespace Android.Content
         public const string NotificationService = "notification";
         public const string AlarmService = "alarm";
         public const string ClipboardService = "clipboard";
-        public const string ConnectivityService = "connectivity";
 
         public virtual Resources Resources
         {
@@ -67,11 +66,6 @@ namespace Android.Content
                 default:
                     return null;
             }
-        }
-
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
         }
 
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)

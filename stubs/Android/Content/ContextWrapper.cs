@@ -13,7 +13,5 @@ namespace Android.Content
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        public Context BaseContext { get; }
     }
 }

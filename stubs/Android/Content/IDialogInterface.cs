@@ -19,7 +19,6 @@ namespace Android.Content
     {
         Positive = -1,
         Negative = -2,
-        Neutral = -3
     }
 
     public class DialogClickEventArgs : EventArgs

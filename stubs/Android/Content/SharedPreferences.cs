@@ -102,14 +102,6 @@ namespace Android.Content
             }
         }
 
-        public bool Contains(string key)
-        {
-            lock (values)
-            {
-                return values.ContainsKey(key);
-            }
-        }
-
         public string GetString(string key, string defValue)
         {
             return Get(key, defValue);
@@ -211,26 +203,10 @@ namespace Android.Content
                 return Put(key, value);
             }
 
-            public ISharedPreferencesEditor Remove(string key)
-            {
-                return Put(key, null);
-            }
-
-            public ISharedPreferencesEditor Clear()
-            {
-                clear = true;
-                return this;
-            }
-
             public bool Commit()
             {
                 prefs.Write(changes, clear);
                 return true;
-            }
-
-            public void Apply()
-            {
-                Commit();
             }
         }
     }

@@ -33,11 +33,6 @@ namespace Android.OS
             return this[key] as Java.Lang.Object;
         }
 
-        public bool ContainsKey(string key)
-        {
-            return Map.ContainsKey(key);
-        }
-
         public void Remove(string key)
         {
             Map.Remove(key);
@@ -46,11 +41,6 @@ namespace Android.OS
         public int GetInt(string key, int defaultValue = 0)
         {
             return Map.ContainsKey(key) ? (int)Map[key] : defaultValue;
-        }
-
-        public long GetLong(string key, long defaultValue = 0)
-        {
-            return Map.ContainsKey(key) ? (long)Map[key] : defaultValue;
         }
 
         public bool GetBoolean(string key, bool defaultValue = false)

@@ -58,14 +58,6 @@ namespace Android.OS
             }
         }
 
-        internal static void Remove(object token, Action action)
-        {
-            lock (gate)
-            {
-                queue.RemoveAll(w => w.Token == token && (action == null || w.Action == action));
-            }
-        }
-
         internal static void Clear()
         {
             lock (gate)

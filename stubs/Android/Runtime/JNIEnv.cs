@@ -8,7 +8,7 @@ namespace Android.Runtime
 {
     /// <summary>
     /// A call on a bound Java class goes to the Java-side stand-in registered for that class (RegisterJavaClass): to its
-    /// constructor, method or field of the Java name whose parameters take the arguments. Every call is recorded in Calls.
+    /// constructor, method or field of the Java name whose parameters take the arguments.
     /// </summary>
     public static partial class JNIEnv
     {
@@ -32,7 +32,6 @@ namespace Android.Runtime
         static readonly Dictionary<IntPtr, object> handles = new Dictionary<IntPtr, object>();
         static readonly Dictionary<object, IJavaObject> peers = new Dictionary<object, IJavaObject>(ReferenceEqualityComparer.Instance);
         static readonly Dictionary<string, Type> classes = new Dictionary<string, Type>();
-        static readonly List<string> calls = new List<string>();
         static long lastHandle;
 
         /// <summary>
@@ -341,8 +340,6 @@ namespace Android.Runtime
             var args = new List<object>();
             for (int p = 1; sig[p] != ')'; p = Skip(sig, p))
                 args.Add(Read(sig[p], parms[args.Count]));
-            lock (sync)
-                calls.Add(member.Class.Name + "." + member.Name + sig);
             Type type = self?.GetType() ?? member.Class.Type;
             MethodBase target = member.Name == "<init>"
                 ? Pick(type.GetConstructors(AnyInstance), args)

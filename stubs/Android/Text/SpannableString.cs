@@ -29,11 +29,6 @@ namespace Android.Text
 
         internal List<Object> Spans { get; } = new List<Object>();
 
-        public int Length()
-        {
-            return text.Length;
-        }
-
         public void SetSpan(Object what, int start, int end, SpanTypes flags)
         {
             Spans.Add(what);

@@ -3,8 +3,8 @@ namespace Android.Util
 {
     public class DisplayMetrics : Java.Lang.Object
     {
-        public float Density { get; set; } = 2f;
+        public float Density { get; } = 2f;
 
-        public int HeightPixels { get; set; } = 1280;
+        public int HeightPixels { get; } = 1280;
     }
 }

@@ -18,7 +18,6 @@ namespace Android.Views
     {
         internal const string AndroidNs = "http://schemas.android.com/apk/res/android";
 
-        IOnClickListener clickListener;
         IOnTouchListener touchListener;
         float x;
         float y;
@@ -79,8 +78,6 @@ namespace Android.Views
 
         public bool Enabled { get; set; } = true;
 
-        public bool Clickable { get; set; }
-
         public bool LongClickable { get; set; }
 
         public Java.Lang.Object Tag { get; set; }
@@ -125,8 +122,6 @@ namespace Android.Views
 
         public Drawable Background { get; set; }
 
-        internal Animations.Animation Animation { get; private set; }
-
         public event EventHandler Click;
 
         public event EventHandler<LongClickEventArgs> LongClick;
@@ -135,7 +130,7 @@ namespace Android.Views
 
         internal bool HasClick
         {
-            get { return Click != null || clickListener != null || Clickable; }
+            get { return Click != null; }
         }
 
         internal bool HasTouch
@@ -156,7 +151,6 @@ namespace Android.Views
         public virtual bool PerformClick()
         {
             var handled = HasClick;
-            clickListener?.OnClick(this);
             Click?.Invoke(this, EventArgs.Empty);
             return handled;
         }
@@ -253,11 +247,6 @@ namespace Android.Views
         internal void FinishInflate()
         {
             OnFinishInflate();
-        }
-
-        public interface IOnClickListener
-        {
-            void OnClick(View v);
         }
 
         public interface IOnTouchListener

@@ -152,14 +152,6 @@ namespace Android.Views
             public MarginLayoutParams(int width, int height) : base(width, height)
             {
             }
-
-            public int LeftMargin { get; set; }
-
-            public int TopMargin { get; set; }
-
-            public int RightMargin { get; set; }
-
-            public int BottomMargin { get; set; }
         }
     }
 }

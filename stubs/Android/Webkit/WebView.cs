@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: a web view loads nothing; it reports the page started and finished.
+// Stand-in for Mono.Android: a web view and the client whose page events the app overrides.
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
@@ -9,13 +9,9 @@ namespace Android.Webkit
 {
     public class WebView : ViewGroup
     {
-        WebViewClient client = new WebViewClient();
-
         public WebView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
-
-        public string Url { get; private set; }
     }
 
     public class WebViewClient : Java.Lang.Object

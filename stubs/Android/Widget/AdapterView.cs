@@ -14,13 +14,10 @@ namespace Android.Widget
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
-        public IOnItemClickListener OnItemClickListener { get; set; }
-
         public bool PerformItemClick(View view, int position, long id)
         {
-            OnItemClickListener?.OnItemClick(this, view, position, id);
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, view, position, id));
-            return OnItemClickListener != null || ItemClick != null;
+            return ItemClick != null;
         }
 
         public interface IOnItemClickListener

@@ -16,6 +16,6 @@ namespace Android.Widget
         {
         }
 
-        public Drawable IndeterminateDrawable { get; set; } = new Drawable();
+        public Drawable IndeterminateDrawable { get; } = new Drawable();
     }
 }

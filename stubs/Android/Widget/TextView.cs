@@ -25,10 +25,6 @@ namespace Android.Widget
             Hint = Attribute(attrs, "hint");
         }
 
-        public TextView(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs)
-        {
-        }
-
         static string Attribute(IAttributeSet attrs, string name)
         {
             var value = attrs.GetAttributeValue(AndroidNs, name);

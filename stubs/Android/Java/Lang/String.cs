@@ -10,11 +10,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public int Length()
-        {
-            return value.Length;
-        }
-
         public override string ToString()
         {
             return value;

@@ -15,7 +15,6 @@ namespace Java.Util
         public long TimeInMillis
         {
             get { return new DateTimeOffset(time).ToUnixTimeMilliseconds(); }
-            set { time = DateTimeOffset.FromUnixTimeMilliseconds(value).LocalDateTime; }
         }
 
         public void Set(int year, int month, int date, int hourOfDay, int minute, int second)

@@ -5,8 +5,6 @@ namespace Java.Util
 {
     public class Locale : Java.Lang.Object
     {
-        static Locale defaultLocale;
-
         public Locale(string language, string country = "")
         {
             Language = language;
@@ -17,15 +15,10 @@ namespace Java.Util
         {
             get
             {
-                if (defaultLocale != null)
-                {
-                    return defaultLocale;
-                }
                 var culture = CultureInfo.CurrentCulture;
                 var region = culture.Name.Contains("-") ? culture.Name.Substring(culture.Name.IndexOf('-') + 1) : "";
                 return string.IsNullOrEmpty(culture.Name) ? new Locale("en", "US") : new Locale(culture.TwoLetterISOLanguageName, region);
             }
-            set { defaultLocale = value; }
         }
 
         public string Language { get; }

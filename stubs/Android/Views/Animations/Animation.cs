@@ -9,12 +9,6 @@ namespace Android.Views.Animations
 
         public event EventHandler<AnimationEventArgs> AnimationEnd;
 
-        internal void Start(View view)
-        {
-            AnimationStart?.Invoke(this, new AnimationEventArgs(this));
-            view.Post(() => AnimationEnd?.Invoke(this, new AnimationEventArgs(this)));
-        }
-
         public class AnimationEventArgs : EventArgs
         {
             public AnimationEventArgs(Animation animation)

@@ -21,8 +21,6 @@ namespace Android.Support.V7.App
             toolbar.Navigation = Toggle;
         }
 
-        public bool DrawerIndicatorEnabled { get; set; } = true;
-
         void Toggle()
         {
             if (drawerLayout.IsDrawerOpen((int)GravityFlags.Start))
@@ -37,7 +35,7 @@ namespace Android.Support.V7.App
 
         public bool OnOptionsItemSelected(IMenuItem item)
         {
-            if (item != null && item.ItemId == Android.Resource.Id.Home && DrawerIndicatorEnabled)
+            if (item != null && item.ItemId == Android.Resource.Id.Home)
             {
                 Toggle();
                 return true;
@@ -58,10 +56,6 @@ namespace Android.Support.V7.App
         }
 
         public virtual void OnDrawerSlide(View drawerView, float slideOffset)
-        {
-        }
-
-        public virtual void OnDrawerStateChanged(int newState)
         {
         }
     }
