@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android: animators jump to their end value on the next turn of the main looper.
 using System;
-using System.Collections.Generic;
 using Android.OS;
 
 namespace Android.Animation
@@ -26,7 +25,6 @@ namespace Android.Animation
 
     public class ValueAnimator : Animator
     {
-        readonly List<IAnimatorUpdateListener> listeners = new List<IAnimatorUpdateListener>();
         float[] values;
 
         public long Duration { get; private set; }
@@ -42,10 +40,6 @@ namespace Android.Animation
         internal override void End()
         {
             AnimatedValue = values[values.Length - 1];
-            foreach (var listener in listeners)
-            {
-                listener.OnAnimationUpdate(this);
-            }
         }
 
         internal void SetValues(float[] values)

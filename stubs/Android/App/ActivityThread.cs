@@ -429,14 +429,6 @@ namespace Android.App
             Console.WriteLine("I/NotificationManager: notify " + id + " " + notification);
         }
 
-        internal static void CancelNotification(int id)
-        {
-            lock (Notifications)
-            {
-                Notifications.RemoveAll(n => n.Item1 == id);
-            }
-        }
-
         internal static void StartService(Intent intent)
         {
             Looper.Post(() =>

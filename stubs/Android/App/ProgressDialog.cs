@@ -10,7 +10,5 @@ namespace Android.App
         {
             SetView(new ProgressBar(context));
         }
-
-        public bool Indeterminate { get; set; } = true;
     }
 }

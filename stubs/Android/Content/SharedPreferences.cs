@@ -127,14 +127,10 @@ namespace Android.Content
             return new Editor(this);
         }
 
-        void Write(Dictionary<string, object> changes, bool clear)
+        void Write(Dictionary<string, object> changes)
         {
             lock (values)
             {
-                if (clear)
-                {
-                    values.Clear();
-                }
                 foreach (var change in changes)
                 {
                     if (change.Value == null)
@@ -170,7 +166,6 @@ namespace Android.Content
         {
             readonly SharedPreferences prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
 
             public Editor(SharedPreferences prefs)
             {
@@ -205,7 +200,7 @@ namespace Android.Content
 
             public bool Commit()
             {
-                prefs.Write(changes, clear);
+                prefs.Write(changes);
                 return true;
             }
         }

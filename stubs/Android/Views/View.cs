@@ -19,7 +19,6 @@ namespace Android.Views
         internal const string AndroidNs = "http://schemas.android.com/apk/res/android";
 
         IOnTouchListener touchListener;
-        float x;
         float y;
 
         public View(Context context)
@@ -208,7 +207,7 @@ namespace Android.Views
 
         public float GetX()
         {
-            return x + TranslationX;
+            return TranslationX;
         }
 
         public float GetY()
