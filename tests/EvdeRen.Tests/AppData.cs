@@ -23,8 +23,6 @@ namespace EvdeRen.Tests
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         T Get<T>(string key) => values.TryGetValue(key, out var v) ? (T)v : default(T);
-        public string OsVersion => "test";
-        public string Model => "test";
         public void SetInt(string key, int value) => values[key] = value;
         public int GetInt(string key) => Get<int>(key);
         public void SetString(string key, string value) => values[key] = value;
@@ -33,8 +31,6 @@ namespace EvdeRen.Tests
         public bool GetBool(string key) => Get<bool>(key);
         public void SetLong(string key, long value) => values[key] = value;
         public long GetLong(string key) => Get<long>(key);
-        public void SetStringArray(string key, string[] value) => values[key] = value;
-        public string[] GetStringArray(string key) => Get<string[]>(key);
     }
 
     /// <summary>

@@ -36,20 +36,19 @@ namespace EvdeRen.Logic
 
         public event Action<BudgetData> BudgetUpdated = delegate { };
 
-        public BudgetData Budget { get; private set; }
-
         public void UpdateBudget()
         {
+            BudgetData budget;
             try
             {
-                Budget = ComputeBudget();
+                budget = ComputeBudget();
             }
             catch (Exception exception)
             {
                 logger.Report(exception, "BudgetController :: UpdateBudget");
                 return;
             }
-            BudgetUpdated(Budget);
+            BudgetUpdated(budget);
         }
 
         private BudgetData ComputeBudget()

@@ -10,8 +10,6 @@ namespace EvdeRen.Logic
     {
         event Action<BudgetData> BudgetUpdated;
 
-        BudgetData Budget { get; }
-
         void UpdateBudget();
     }
 }

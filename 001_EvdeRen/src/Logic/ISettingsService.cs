@@ -9,15 +9,15 @@ namespace EvdeRen.Logic
     public interface ISettingsService
     {
         bool AllChangesSynchronized { get; set; }
-        string ApplicationLanguage { get; set; }
+        string ApplicationLanguage { get; }
         string SystemLanguage { get; }
         bool CashFlowLoaded { get; set; }
         DateTime DateForBonusScreen { get; set; }
         string EmailForSync { get; set; }
         DateTime FirstTimeAppStartDateTime { get; }
-        bool IsRateUsPopupShown { get; set; }
+        bool IsRateUsPopupShown { get; }
         bool IsSaleShown { get; set; }
-        bool ProActivated { get; set; }
+        bool ProActivated { get; }
         DateTime SaleShownDate { get; set; }
         string DeviceUid { get; }
         bool DontShowSmsWelcomeScreen { get; set; }
@@ -25,7 +25,7 @@ namespace EvdeRen.Logic
         bool NotificationsEnabled { get; set; }
         string PasscodeValue { get; set; }
         string DefaultCurrencyId { get; set; }
-        DurationOfPeriod DurationOfPeriod { get; set; }
-        DateTime PeriodStartsAt { get; set; }
+        DurationOfPeriod DurationOfPeriod { get; }
+        DateTime PeriodStartsAt { get; }
     }
 }

@@ -5,8 +5,6 @@ namespace EvdeRen.Logic
     /// </summary>
     public interface ISettingsStorage
     {
-        string OsVersion { get; }
-        string Model { get; }
         void SetInt(string key, int value);
         int GetInt(string key);
         void SetString(string key, string value);
@@ -15,7 +13,5 @@ namespace EvdeRen.Logic
         bool GetBool(string key);
         void SetLong(string key, long value);
         long GetLong(string key);
-        void SetStringArray(string key, string[] value);
-        string[] GetStringArray(string key);
     }
 }

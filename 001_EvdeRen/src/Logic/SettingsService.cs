@@ -35,7 +35,6 @@ namespace EvdeRen.Logic
         public string ApplicationLanguage
         {
             get { return storage.GetString("ApplicationLanguage") ?? "default"; }
-            set { storage.SetString("ApplicationLanguage", value); }
         }
 
         public string SystemLanguage
@@ -69,7 +68,6 @@ namespace EvdeRen.Logic
         public bool IsRateUsPopupShown
         {
             get { return storage.GetBool("IsRateUsPopupShown"); }
-            set { storage.SetBool("IsRateUsPopupShown", value); }
         }
 
         public bool IsSaleShown
@@ -81,7 +79,6 @@ namespace EvdeRen.Logic
         public bool ProActivated
         {
             get { return storage.GetBool("ProActivated"); }
-            set { storage.SetBool("ProActivated", value); }
         }
 
         public DateTime SaleShownDate
@@ -128,13 +125,11 @@ namespace EvdeRen.Logic
         public DurationOfPeriod DurationOfPeriod
         {
             get { return (DurationOfPeriod)storage.GetInt("DurationOfPeriod"); }
-            set { storage.SetInt("DurationOfPeriod", (int)value); }
         }
 
         public DateTime PeriodStartsAt
         {
             get { return new DateTime(storage.GetLong("PeriodStartsAt")); }
-            set { storage.SetLong("PeriodStartsAt", value.Ticks); }
         }
     }
 }
