@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Data.CashFlow;
 using EvdeRen.Data;
 using EvdeRen.Data.Repositories;
 using EvdeRen.Logic;
-using EvdeRen.Logic.Categories;
 using EvdeRen.Logic.Services;
-using Evderen.Logic.CashFlow;
 using Evderen.Logic.Transactions;
 using Evderen.Services.CommonLogic.Currencies;
 using Evderen.Services.CommonLogic.Enums;
-using Logic.CashFlow;
-using Services.CommonLogic.Common;
 
 namespace EvdeRen.Tests
 {
@@ -42,13 +37,9 @@ namespace EvdeRen.Tests
         public readonly AppDatabase Db;
         public readonly CategoryRepository Categories;
         public readonly TransactionRepository Transactions;
-        public readonly CashFlowRepository CashFlow;
         public readonly SettingsService Settings = new SettingsService(new MemoryStorage());
-        public readonly CurrencyRateService Rates;
         public readonly CurrencyService Currency;
         public readonly TransactionService TransactionService;
-        public readonly CashFlowService CashFlowService;
-        public readonly TransactionController Controller;
 
         public AppData()
         {
@@ -56,12 +47,8 @@ namespace EvdeRen.Tests
             Db = new AppDatabase(Path.Combine(Folder, "evderen.db"));
             Categories = new CategoryRepository(Db);
             Transactions = new TransactionRepository(Db);
-            CashFlow = new CashFlowRepository(Db);
-            Rates = new CurrencyRateService(new CurrencyRateRepository(Db));
-            Currency = new CurrencyService(Rates, Settings);
+            Currency = new CurrencyService(new CurrencyRateService(new CurrencyRateRepository(Db)), Settings);
             TransactionService = new TransactionService(Transactions, Categories);
-            CashFlowService = new CashFlowService(Transactions, Categories, Currency, Settings, CashFlow, new CashFlowDataFactory(), new DateTimeService());
-            Controller = new TransactionController(TransactionService, Categories, CashFlowService, Settings);
             Settings.DefaultCurrencyId = "USD";
             Db.InsertAll(new[] { new CurrencyRate { CurrencyId = "USD", Rate = 1 }, new CurrencyRate { CurrencyId = "EUR", Rate = 0.5m } });
         }
@@ -76,14 +63,12 @@ namespace EvdeRen.Tests
         /// <summary>
         /// Stored as sqlite3 would put it in: no rule applied.
         /// </summary>
-        public Transaction Put(string uid, string source, string destination, decimal amount, DateTime date, decimal? destinationAmount = null)
+        public Transaction Put(string uid, string source, string destination, decimal amount, DateTime date)
         {
-            var transaction = new Transaction { Uid = uid, SourceUid = source, DestinationUidVer2 = destination, SourceAmount = amount, DestinationAmount = destinationAmount ?? amount, Date = date };
+            var transaction = new Transaction { Uid = uid, SourceUid = source, DestinationUidVer2 = destination, SourceAmount = amount, DestinationAmount = amount, Date = date };
             Transactions.Insert(transaction);
             return transaction;
         }
-
-        public decimal Held(string uid) => Categories.Get(uid).PeriodizedLimitAmount;
 
         public void Dispose()
         {

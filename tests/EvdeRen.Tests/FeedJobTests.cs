@@ -101,6 +101,7 @@ namespace EvdeRen.Tests
                 Spendings(db);
                 for (int day = 5; day < 16; day++)
                     Put(db, "old" + day, "cash", "food", 1, DateTime.Today.AddDays(-day));
+                db.Insert(new Transaction { Uid = "planned", SourceUid = "cash", DestinationUidVer2 = "food", SourceAmount = 500, DestinationAmount = 500, Date = DateTime.Today.AddDays(-5).AddHours(1), IsComplete = false });
             });
 
             var rows = Rows(phone.Screen());
@@ -154,8 +155,7 @@ namespace EvdeRen.Tests
             Assert.Equal(Day(Yesterday, "1,000.00 USD"), Rows(phone.Screen())[0]);
 
             phone.Swipe("recyclerView", 1, "left");
-            phone.Up();
-            Assert.Equal("MainScreenActivity", phone.CurrentActivity.GetType().Name);
+            Assert.Contains("#TopBarBalanceValue \"1,040.00 USD\"", phone.Up());
             Assert.Null(IoCContainer.Container.Resolve<IRecentlyDeletedTransactionController>().Restore("lunch"));
             Assert.True(IoCContainer.Container.Resolve<ITransactionService>().Get("lunch").Deleted);
         }
@@ -257,6 +257,10 @@ namespace EvdeRen.Tests
             var rows = Rows(phone.Tap("button_done"));
 
             Assert.Equal(new[] { "euros | friend | 25.00 EUR", "friend | cash | 100.00 USD | Left to pay: 50.00 USD" }, new[] { rows[1], rows[3] });
+            Assert.Equal(75m, IoCContainer.Container.Resolve<ICategoryUiController>().Get("euros").PeriodizedLimitAmount);
+
+            phone.Swipe("recyclerView", 3, "right");
+            Assert.DoesNotContain("Left to pay", phone.Tap("button_done"));
         }
 
         [Fact]
