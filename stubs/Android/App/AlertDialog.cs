@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: an alert shows title (android:id/title), message (android:id/message), a view and buttons android:id/button1 (positive), button2 (negative), button3 (neutral); a button press dismisses it.
+// Stand-in for Mono.Android: an alert shows title (android:id/title), message (android:id/message), a view and buttons android:id/button1 (positive) and button2 (negative); a button press dismisses it.
 using System;
 using System.Collections.Generic;
 using Android.Content;

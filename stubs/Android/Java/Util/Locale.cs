@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: the default locale follows the process culture unless set.
+// Stand-in for Mono.Android: the default locale follows the process culture.
 using System.Globalization;
 
 namespace Java.Util
