@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android: a fragment follows its activity's lifecycle and puts its view in a container.
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Views;
 

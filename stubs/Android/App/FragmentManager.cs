@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android: an activity's fragments; transactions apply when committed.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Android.App
 {

@@ -4,7 +4,6 @@ using System.IO;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
-using Android.Net;
 using Android.Runtime;
 using Android.Views;
 

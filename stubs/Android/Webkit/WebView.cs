@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android: a web view and the client whose page events the app overrides.
 using Android.Content;
 using Android.Graphics;
-using Android.OS;
 using Android.Util;
 using Android.Views;
 

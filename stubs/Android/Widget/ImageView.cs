@@ -1,8 +1,6 @@
 // Stand-in for Mono.Android: an image view keeps the drawable resource it shows (android:src or set in code).
-using System;
 using Android.Content;
 using Android.Content.Res;
-using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;

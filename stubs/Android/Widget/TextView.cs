@@ -2,7 +2,6 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;

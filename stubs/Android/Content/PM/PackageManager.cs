@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
-using Android.App;
 using Android.OS;
 
 namespace Android.Content.PM

@@ -1,6 +1,5 @@
 // Stand-in for the Android support library: a snackbar is a bar (the app's ids snackbar_text and snackbar_action) added over the window's content until dismissed, its action pressed or another shown.
 using System;
-using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
 using Android.Views;

@@ -1,5 +1,4 @@
 // Stand-in for the Android support library: a recycler binds a view holder for every position of its adapter (all rows are on screen) on the main looper's layout pass after the adapter changed.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
