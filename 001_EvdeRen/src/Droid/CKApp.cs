@@ -85,7 +85,6 @@ namespace EvdeRen.Droid
             FacebookLogger = AppEventsLogger.NewLogger(this);
 
             var c = new IoCContainer();
-            IoCContainer.Container = c;
             var db = new AppDatabase(GetDatabasePath("evderen.db").AbsolutePath);
 
             c.Register<ISettingsStorage>(() => new AndroidSettingsStorage());
@@ -174,6 +173,7 @@ namespace EvdeRen.Droid
             c.Register<IFeedAdapterDataManager>(() => new FeedAdapterDataManager(c.Resolve<ITransactionService>(), c.Resolve<ITransactionController>(),
                 c.Resolve<IRecentlyDeletedTransactionController>(), c.Resolve<ICategoryUiController>(), c.Resolve<IDebtService>(), c.Resolve<ICashFlowService>()));
 
+            IoCContainer.Container = c;
             StartFirstTime();
             c.Resolve<IRemoteConfigService>().GetUpdates();
         }

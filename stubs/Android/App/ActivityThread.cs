@@ -50,13 +50,12 @@ namespace Android.App
             get { return Stack.LastOrDefault(); }
         }
 
-        // Forgets the previous app run, then reads the app's resources and manifest beside its assembly.
+        // Forgets the previous app run (its application stays the context of work still running until the new one starts), then reads the app's resources and manifest beside its assembly.
         internal static void Load(Assembly app)
         {
             Stack.Clear();
             services.Clear();
             InBackground = false;
-            App = null;
             lock (Dialogs)
             {
                 Dialogs.Clear();
