@@ -99,6 +99,7 @@ namespace EvdeRen.Tests
             var phone = OpenFeed(db =>
             {
                 Spendings(db);
+                db.Insert(new Category { Uid = "bank", Name = "bank", CategoryType = CategoryType.BankAccount, CurrencyId = "USD", CurrentAmount = 250 });
                 for (int day = 5; day < 16; day++)
                     Put(db, "old" + day, "cash", "food", 1, DateTime.Today.AddDays(-day));
                 db.Insert(new Transaction { Uid = "planned", SourceUid = "cash", DestinationUidVer2 = "food", SourceAmount = 500, DestinationAmount = 500, Date = DateTime.Today.AddDays(-5).AddHours(1), IsComplete = false });
@@ -108,11 +109,11 @@ namespace EvdeRen.Tests
 
             Assert.Equal(new[]
             {
-                Day(Yesterday, "1,000.00 USD"), "cash | food | 40.00 USD | lunch", "salary | cash | 50.00 USD",
-                Day(DateTime.Today.AddDays(-3), "990.00 USD"), "cash | food | 20.00 USD"
+                Day(Yesterday, "1,250.00 USD"), "cash | food | 40.00 USD | lunch", "salary | cash | 50.00 USD",
+                Day(DateTime.Today.AddDays(-3), "1,240.00 USD"), "cash | food | 20.00 USD"
             }, rows.Take(5));
             Assert.Equal(13, rows.Count(r => r.Contains("Balance")));
-            Assert.Equal(Day(DateTime.Today.AddDays(-15), "1,020.00 USD"), rows[rows.Count - 2]);
+            Assert.Equal(Day(DateTime.Today.AddDays(-15), "1,270.00 USD"), rows[rows.Count - 2]);
 
             Assert.Empty(Rows(OpenFeed(null).Screen()));
         }

@@ -24,6 +24,7 @@ namespace EvdeRen.Tests
             data.Categories.Insert(new Category { Uid = "hidden", CategoryType = CategoryType.Expense, CurrencyId = "USD", LimitAmount = 1000, ExceptFromBalance = true });
             data.Categories.Insert(new Category { Uid = "done", CategoryType = CategoryType.ClassicGoal, CurrencyId = "USD", LimitAmount = 1000, GoalClosed = true });
             data.Category("cash", CategoryType.Account, held: 100);
+            data.Categories.Insert(new Category { Uid = "bank", CategoryType = CategoryType.BankAccount, CurrencyId = "USD", CurrentAmount = 300 });
             var converter = new StatisticValueConverter(data.Currency, new IdFactory(), new CategoryBudgetHelper(), new CategoryService(data.Categories));
             var may = new DateTime(2026, 5, 1);
             StatisticValueDBWrapper Row(string uid, decimal amount, int month) => new StatisticValueDBWrapper { CategoryUid = uid, Amount = amount, Period = may.AddMonths(month) };
@@ -37,9 +38,10 @@ namespace EvdeRen.Tests
             Assert.Equal(new[] { "bar", "food" }, categories.Select(s => s.Id));
             Assert.Equal((720m, 1200m), (categories[0].MaxTrend.Value, categories[1].MaxTrend.Value));
 
-            var cashFlow = converter.ConvertToCashFlowStatistic(new List<StatisticValueDBWrapper> { Row("cash", 20, 2), Row("cash", -5, 1), Row("cash", 7, 0) },
-                DateInterval.Create(may, true, DateTime.Today.AddDays(1), true)).Single();
-            Assert.Equal(new[] { 115m, 120m, 100m }, cashFlow.Values.Select(v => v.Amount));
+            var cashFlow = converter.ConvertToCashFlowStatistic(new List<StatisticValueDBWrapper> { Row("cash", 20, 2), Row("cash", -5, 1), Row("cash", 7, 0), Row("bank", 25, 2), Row("bank", 0, 1) },
+                DateInterval.Create(may, true, DateTime.Today.AddDays(1), true)).ToList();
+            Assert.Equal(new[] { 115m, 120m, 100m }, cashFlow.Single(s => s.Id == "cash").Values.Select(v => v.Amount));
+            Assert.Equal(new[] { 325m, 300m }, cashFlow.Single(s => s.Id == "bank").Values.Select(v => v.Amount));
         }
     }
 }

@@ -231,7 +231,7 @@ namespace Logic.CashFlow
 
 			foreach (var cat in cats)
 			{
-				total += _currencyService.ConvertToDefault(cat.PeriodizedLimitAmount, cat.CurrencyId);
+				total += _currencyService.ConvertToDefault(cat.Held, cat.CurrencyId);
 			}
 
 			var actual = cashFlowFactory.Create(DateTime.Now.Date.Ticks, total);

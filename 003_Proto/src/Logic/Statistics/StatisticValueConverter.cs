@@ -133,9 +133,7 @@ namespace Logic.Statistics
                 // movement.
                 var orderedGroup = group.OrderByDescending(v => v.Period).ToList();
 
-                var categoryLimit = category.CategoryType == CategoryType.DebtAccount
-                    ? category.Held
-                    : category.PeriodizedLimitAmount;
+                var categoryLimit = category.Held;
 
                 var categoryLimitInDefaultCurrency = currencyService.ConvertToDefault(categoryLimit, category.CurrencyId);
                 // The current value is placed at the newest period, and the older points are
