@@ -57,9 +57,9 @@ namespace EvdeRen.Droid.Classes._Activities.PremiumScreens
             textView.SetText(Html.FromHtml(text), TextView.BufferType.Spannable);
 
             var spannable = (ISpannable)textView.TextFormatted;
-            // With no '&' the text is shown plainly. With a single '&', start and end differ by
-            // one and the span is shorter than intended.
-            if (indexStart == -1 || indexEnd == -1)
+            // With no '&' the text is shown plainly. With a single '&' there is no pair, so the
+            // text is also shown plainly.
+            if (indexStart == -1 || indexEnd < indexStart)
             {
                 return;
             }
