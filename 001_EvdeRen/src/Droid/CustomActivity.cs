@@ -187,6 +187,12 @@ namespace EvdeRen.Droid
             IoCContainer.Container.Resolve<IAppBackgroundDetector>().OnPause();
         }
 
+        protected override void OnDestroy()
+        {
+            IoCContainer.Container.Resolve<IBudgetController>().BudgetUpdated -= OnBudgetUpdated;
+            base.OnDestroy();
+        }
+
         protected virtual void OnBudgetUpdated(Evderen.Services.CommonLogic.Budgeting.BudgetData budgetData)
         {}
 
