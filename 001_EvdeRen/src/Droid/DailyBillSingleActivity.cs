@@ -32,11 +32,14 @@ namespace EvdeRen.Droid
             DateTime yesterday = DateTime.Now.AddDays(-1);
             var dailyBillFragment = DailyBillFragment.NewInstancse(yesterday);
 
-            // Add runs on every OnCreate, including after recreation, when the fragment manager
-            // may already have restored this fragment.
-            SupportFragmentManager.BeginTransaction()
-                .Add(Resource.Id.DailyBillFragment, dailyBillFragment)
-                .Commit();
+            // Add runs only on first creation; after recreation the fragment manager
+            // restores this fragment itself.
+            if (bundle == null)
+            {
+                SupportFragmentManager.BeginTransaction()
+                    .Add(Resource.Id.DailyBillFragment, dailyBillFragment)
+                    .Commit();
+            }
         }
     }
 }
