@@ -28,7 +28,7 @@ namespace EvdeRen.Droid
 
             float textViewWidth = txtViewTextSize.MeasureText(txtView.Text);
 
-            while (textViewWidth > (textBoxWidth - txtView.PaddingRight - txtView.PaddingLeft) && desiredDp >= minDpTextSize)
+            while (textViewWidth > textBoxWidth && desiredDp >= minDpTextSize)
             {
                 txtViewTextSize.TextSize = MultipleScreens.DpToPx(desiredDp--);
                 textViewWidth = txtViewTextSize.MeasureText(txtView.Text);
