@@ -10,6 +10,7 @@ using EvdeRen.Logic;
 using EvdeRen.Logic.Categories;
 using Evderen.Logic.Transactions.Interfaces;
 using Evderen.Services.CommonLogic.Enums;
+using Android.Support.V7.Widget;
 using Xunit;
 
 namespace EvdeRen.Tests
@@ -232,6 +233,19 @@ namespace EvdeRen.Tests
             Assert.Contains("TextView #title \"Select an account\"", screen);
             Assert.Contains("\"80.00 USD from the goal box moved to card\"", phone.Item("listView", 1));
             Assert.Equal(140m, IoCContainer.Container.Resolve<ICategoryUiController>().Get("card").PeriodizedLimitAmount);
+
+            phone = OpenFeed(db =>
+            {
+                seed(db);
+                Put(db, "save2", "card", "box", 0, Yesterday);
+                Category(db, "jar", CategoryType.ClassicGoal, held: 30, limit: 30);
+                Put(db, "save3", "cash", "jar", 30, Yesterday);
+                Put(db, "save4", "card", "jar", 0, Yesterday);
+            });
+            phone.Tap("feed_goal_close_btn");
+            ((RecyclerView)phone.Find("recyclerView")).GetChildAt(1).FindViewById(Resource.Id.feed_goal_close_btn).PerformClick();
+            Assert.Contains("\"30.00 USD from the goal jar moved to card\"", phone.Item("listView", 1));
+            Assert.False(IoCContainer.Container.Resolve<ICategoryUiController>().Get("box").GoalClosed);
         }
 
         [Fact]

@@ -50,6 +50,9 @@ namespace EvdeRen.Droid
         private ITransactionController transactionController;
         private IFeedAdapterDataManager feedAdapterDataManager;
         private SelectCategoryPanelView selectAccountPanel;
+        private string pendingGoalUid;
+        private string pendingAmount;
+        private string pendingBudget;
         private IStatisticsController statisticsController;
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -139,15 +142,15 @@ namespace EvdeRen.Droid
         }
 
         /// <summary>
-        /// Only rows currently on screen are redrawn. The count excludes the last visible row, e.g.
-        /// first 3 and last 7 refresh 4 rows.
+        /// Only rows currently on screen are redrawn. The count includes the last visible row, e.g.
+        /// first 3 and last 7 refresh 5 rows.
         /// </summary>
         private void UpdateVisibleCashFlow()
         {
             int lastIndexOnScreen = layoutManager.FindLastVisibleItemPosition();
             int firstIndexOnScreen = layoutManager.FindFirstVisibleItemPosition();
 
-            adapter.NotifyItemRangeChanged(firstIndexOnScreen, lastIndexOnScreen - firstIndexOnScreen);
+            adapter.NotifyItemRangeChanged(firstIndexOnScreen, lastIndexOnScreen - firstIndexOnScreen + 1);
         }
 
         private void ShowGuideIfNeeded()
@@ -348,11 +351,13 @@ namespace EvdeRen.Droid
 
             if(string.IsNullOrEmpty(destinationCategoryUid))
             {
+                pendingGoalUid = goalUid;
+                pendingAmount = amount;
+                pendingBudget = budget;
                 if (selectAccountPanel == null)
                 {
                     // The stub is inflated only once; the panel and its handlers are reused on
-                    // later calls, so the handlers keep the goal and amounts captured on the first
-                    // call.
+                    // later calls, so the handlers read the goal and amounts of the latest call.
                     selectAccountPanel = (SelectCategoryPanelView)((ViewStub)FindViewById(Resource.Id.stubAccountsSelectorView)).Inflate();
                     // Panel height must match the height used in ChangePanelVisibility, or the
                     // slide animation misaligns.
@@ -364,7 +369,7 @@ namespace EvdeRen.Droid
                     selectAccountPanel.CategorySelected += selectedCategoryUid =>
                     {
                         ChangePanelVisibility(selectAccountPanel, false);
-                        CloseGoal(selectedCategoryUid, goalUid, amount, budget);
+                        CloseGoal(selectedCategoryUid, pendingGoalUid, pendingAmount, pendingBudget);
                     };
                     selectAccountPanel.ClosePanel += () =>
                     {
