@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Support.V4.App;
 using EvdeRen.Logic;
 using EvdeRen.Data;
 using EvdeRen.Data.Common;
@@ -43,11 +44,15 @@ namespace EvdeRen.Droid
 				, new Intent(context, typeof(LauncherActivity))
 				, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
 			
-			Notification notification = new Notification();
-			notification.Icon = 2131231441;
-			notification.When = 0;
-			notification.Flags |= NotificationFlags.AutoCancel;
-			notification.SetLatestEventInfo(context, "EvdeRen", text, pendingIntent);
+			Notification notification = new NotificationCompat.Builder(context)
+				.SetSmallIcon(2131231441)
+				.SetWhen(0)
+				.SetAutoCancel(true)
+				.SetContentTitle("EvdeRen")
+				.SetContentText(text)
+				.SetContentIntent(pendingIntent)
+				.SetChannelId(CKApp.NotificationChannelId)
+				.Build();
 			NotificationManager notificationManager = (NotificationManager) context.GetSystemService(Context.NotificationService);
 			int notificationId = _random.Next();
 			notificationManager.Notify(notificationId, notification);	
