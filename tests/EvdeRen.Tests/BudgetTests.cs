@@ -106,7 +106,7 @@ namespace EvdeRen.Tests
             Assert.Equal(30m, budget.RestExpenseBudget);
             Assert.Equal(150m, budget.TotalExpensesBudget);
             Assert.Equal(300m, budget.IncomeBudget);
-            Assert.Equal(1000m / 6 * 3, budget.SpendingsForecast);
+            Assert.Equal(1000m / 7 * 3, budget.SpendingsForecast);
             Assert.Empty(log.Errors);
         }
 

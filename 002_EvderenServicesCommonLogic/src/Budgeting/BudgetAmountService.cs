@@ -238,12 +238,10 @@ namespace Evderen.Services.CommonLogic.Budgeting
             // Days from today to the current period's inclusive end; for example 0 when the end is
             // today.
             var numberOfRemainDays = -(DateTime.Now.Date - currentBudgetDate.EndDateInclude).Days;
-            // End minus start excludes one of the two inclusive days: a 1st-to-30th period gives
-            // 29.
-            var numberOfDaysInPeriod = (currentBudgetDate.EndDateInclude - currentBudgetDate.StartDateInclude).Days;
+            // Both inclusive days are counted: a 1st-to-30th period gives 30.
+            var numberOfDaysInPeriod = (currentBudgetDate.EndDateInclude - currentBudgetDate.StartDateInclude).Days + 1;
 
-            // Decimal division, so a one-day period where start equals end gives 0 days and throws
-            // DivideByZeroException.
+            // Decimal division; a one-day period where start equals end gives 1 day.
             return (transactionDistributor.GetAllExpensesStatistics(previousBudgetDate) / numberOfDaysInPeriod) * numberOfRemainDays;
         }
 
