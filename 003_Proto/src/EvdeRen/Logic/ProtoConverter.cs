@@ -372,7 +372,7 @@ namespace EvdeRen.Logic
         public void Merge(System.Collections.Generic.IEnumerable<CategoryTagBinding> entities, Action itemProcessedCallback = null)
         {
             // The try wraps the whole loop. The first failing binding stops the merge, bindings
-            // written before it stay stored, and the failure is only reported, never rethrown.
+            // written before it stay stored, and the failure is reported and then rethrown.
             // itemProcessedCallback is never called.
             try
             {
@@ -395,6 +395,7 @@ namespace EvdeRen.Logic
             catch (Exception ex)
             {
                 logger.Report(new Data.Exceptions.SynchronizationMergeException(ex.Message), "");
+                throw;
             }
         }
     }
