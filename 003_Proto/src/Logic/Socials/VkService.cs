@@ -60,18 +60,26 @@ namespace Logic.Socials
 			string token = _authenticator.Account != null ? _authenticator.Account.Token : "";
 			var parameters = new Dictionary<string, object> { { "access_token", token } };
 			string response = CallMethod("photos.getWallUploadServer", parameters);
+			if (response == null)
+				return false;
 			var uploadServerResult = _jsonSerializer.DeserializeObject<VkResult<GetWallUploadServerResponse>>(response);
+			if (uploadServerResult == null || uploadServerResult.Response == null)
+				return false;
 
 			response = CallUploadImageMethod(uploadServerResult.Response.UploadUrl, image);
+			if (response == null)
+				return false;
 			var imageResult = _jsonSerializer.DeserializeObject<UploadImageResult>(response);
+			if (imageResult == null)
+				return false;
 
 			parameters = new Dictionary<string, object> { { "photo", imageResult.Photo }, { "server", imageResult.Server }, { "hash", imageResult.Hash }, { "access_token", token } };
 			response = CallMethod("photos.saveWallPhoto", parameters);
-			var saveImageResult = _jsonSerializer.DeserializeObject<VkResult<SaveImageResponse[]>>(response);
+			var saveImageResult = response != null ? _jsonSerializer.DeserializeObject<VkResult<SaveImageResponse[]>>(response) : null;
 
 			// Attachments are a comma-separated list with the photo first; if nothing was saved,
 			// only the link is attached.
-			string attachments = saveImageResult.Response.Any() ? string.Format("{0},{1}", saveImageResult.Response.First().Id, link) : link;
+			string attachments = saveImageResult != null && saveImageResult.Response != null && saveImageResult.Response.Any() ? string.Format("{0},{1}", saveImageResult.Response.First().Id, link) : link;
 			parameters = new Dictionary<string, object> { { "message", text }, { "attachments", attachments }, { "access_token", token } };
 			var result = CallMethod("wall.post", parameters);
 			return result != null;
