@@ -115,7 +115,14 @@ namespace Proto
                 // arrive in queue order.
                 if (callState != null && callState.Callback != null)
                 {
-                    callState.Callback(callState);
+                    try
+                    {
+                        callState.Callback(callState);
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine("Exception " + ex.ToString());
+                    }
                 }
             }
 
