@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.App;
+using Android.OS;
 using Android.Runtime;
 using EvdeRen.Common;
 using EvdeRen.Data;
@@ -83,6 +84,10 @@ namespace EvdeRen.Droid
             base.OnCreate();
             App = this;
             FacebookLogger = AppEventsLogger.NewLogger(this);
+            if ((int)Build.VERSION.SdkInt >= 26)
+            {
+                ((NotificationManager)GetSystemService(NotificationService)).CreateNotificationChannel(new NotificationChannel(NotificationChannelId, "EvdeRen", NotificationImportance.Default));
+            }
 
             var c = new IoCContainer();
             var db = new AppDatabase(GetDatabasePath("evderen.db").AbsolutePath);

@@ -41,6 +41,8 @@ namespace Android.App
 
         internal static List<Tuple<int, Notification>> Notifications { get; } = new List<Tuple<int, Notification>>();
 
+        internal static HashSet<string> NotificationChannels { get; } = new HashSet<string>();
+
         internal static List<Intent> SentIntents { get; } = new List<Intent>();
 
         internal static HashSet<string> DeniedPermissions { get; } = new HashSet<string>();
@@ -67,6 +69,10 @@ namespace Android.App
             lock (Notifications)
             {
                 Notifications.Clear();
+            }
+            lock (NotificationChannels)
+            {
+                NotificationChannels.Clear();
             }
             lock (AlarmManager.Alarms)
             {
@@ -420,6 +426,14 @@ namespace Android.App
 
         internal static void Notify(int id, Notification notification)
         {
+            lock (NotificationChannels)
+            {
+                if (notification.ChannelId == null || !NotificationChannels.Contains(notification.ChannelId))
+                {
+                    Console.WriteLine("E/NotificationService: No Channel found for notification " + id + " (channel " + notification.ChannelId + "), dropped");
+                    return;
+                }
+            }
             lock (Notifications)
             {
                 Notifications.RemoveAll(n => n.Item1 == id);

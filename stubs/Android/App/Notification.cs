@@ -1,6 +1,5 @@
-// Stand-in for Mono.Android: a notification keeps its texts and the pending intent that opening it sends.
+// Stand-in for Mono.Android: a notification keeps its texts and the pending intent that opening it sends; as on Android 8 and later, one whose channel was not created is dropped.
 using System;
-using Android.Content;
 
 namespace Android.App
 {
@@ -26,22 +25,38 @@ namespace Android.App
 
         internal string ChannelId { get; set; }
 
-        public void SetLatestEventInfo(Context context, string contentTitle, string contentText, PendingIntent contentIntent)
-        {
-            Title = contentTitle;
-            Text = contentText;
-            ContentIntent = contentIntent;
-        }
-
         public override string ToString()
         {
             return "\"" + Title + "\" \"" + Text + "\" -> " + ContentIntent;
         }
     }
 
+    public enum NotificationImportance
+    {
+        Default = 3
+    }
+
+    public class NotificationChannel : Java.Lang.Object
+    {
+        public NotificationChannel(string id, string name, NotificationImportance importance)
+        {
+            Id = id;
+        }
+
+        internal string Id { get; }
+    }
+
     public class NotificationManager : Java.Lang.Object
     {
         internal static NotificationManager Instance { get; } = new NotificationManager();
+
+        public void CreateNotificationChannel(NotificationChannel channel)
+        {
+            lock (ActivityThread.NotificationChannels)
+            {
+                ActivityThread.NotificationChannels.Add(channel.Id);
+            }
+        }
 
         public void Notify(int id, Notification notification)
         {
