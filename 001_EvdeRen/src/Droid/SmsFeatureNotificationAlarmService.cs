@@ -45,7 +45,7 @@ namespace EvdeRen.Droid
 				, PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Immutable);
 			
 			Notification notification = new NotificationCompat.Builder(context)
-				.SetSmallIcon(2131231441)
+				.SetSmallIcon(Resource.Drawable.Icon)
 				.SetWhen(0)
 				.SetAutoCancel(true)
 				.SetContentTitle("EvdeRen")
