@@ -36,22 +36,22 @@ namespace Evderen.Services.CommonLogic.Budgeting
             Console.WriteLine($"BudgetAmountService::GetBudget, timestamp = {timestamp}, periodStartsAt1 = {periodStartsAt1}");
             // The period start arrives as a tick count, so this is the DateTime with exactly those
             // ticks.
-            var periodStartsAtLong = new DateTime(periodStartsAt1);
-            Console.WriteLine($"BudgetAmountService::GetBudget, timestamp = {timestamp}, periodStartsAt = {periodStartsAtLong}, periodStartsAt1 = {periodStartsAt1}");
+            var periodStartsAt = new DateTime(periodStartsAt1);
+            Console.WriteLine($"BudgetAmountService::GetBudget, timestamp = {timestamp}, periodStartsAt = {periodStartsAt}, periodStartsAt1 = {periodStartsAt1}");
             // Materialises the sequence once so the helper queries below do not enumerate the
             // caller's source again.
             var categoriesArray = categories as ICategory[] ?? categories.ToArray();
 
-            var lol = GetTestSmth(periodStartsAtLong);
+            GetTestSmth(periodStartsAt);
             // The forecast depends only on the period settings and today's date, not on the passed
             // timestamp.
-            var averageDaySpendingsForMonth = GetAverageDaySpendingsForMonth(durationOfPeriod, periodStartsAtLong);
+            var averageDaySpendingsForMonth = GetAverageDaySpendingsForMonth(durationOfPeriod, periodStartsAt);
 
             var finBalance = GetBalance(timestamp, categoriesArray, defaultCurrencyId);
 
-            Console.WriteLine($"BudgetAmountService::GetSpendings,  periodStartsAt = {periodStartsAtLong}");
-            var periodNumber = budgetingPeriodService.GetPeriodNumber(periodStartsAtLong, timestamp, durationOfPeriod);
-            var dateInterval = budgetingPeriodService.CreateBudgetingDateInterval(periodNumber, durationOfPeriod, periodStartsAtLong);
+            Console.WriteLine($"BudgetAmountService::GetSpendings,  periodStartsAt = {periodStartsAt}");
+            var periodNumber = budgetingPeriodService.GetPeriodNumber(periodStartsAt, timestamp, durationOfPeriod);
+            var dateInterval = budgetingPeriodService.CreateBudgetingDateInterval(periodNumber, durationOfPeriod, periodStartsAt);
             // Transactions with no completion flag count as complete; only those explicitly marked
             // incomplete are dropped.
             var transactions = transactionDistributor
@@ -91,14 +91,13 @@ namespace Evderen.Services.CommonLogic.Budgeting
                     logger.Error($"transactionId={tr.Uid}, SourceUid={tr.SourceUid}, DestUid={tr.DestinationUid}, DestUidV2={tr.DestinationUidVer2}, categoryUids={String.Join(";", allCategories.Select(x => x.Key))}", ex);
                 }
             }
-            var spendingsSum = spendings;
 
-            Console.WriteLine($"After all test, = {timestamp}, periodStartsAt = {periodStartsAtLong}");
+            Console.WriteLine($"After all test, = {timestamp}, periodStartsAt = {periodStartsAt}");
             var res = new BudgetData
             {
                 RestExpenseBudget = GetPlannedExpensesAmount(categoriesArray, defaultCurrencyId),
                 IncomeBudget = GetPlannedIncomeAmount(categoriesArray, defaultCurrencyId),
-                CurrentSpendings = spendingsSum,
+                CurrentSpendings = spendings,
                 CurrentBalance = finBalance,
                 TotalExpensesBudget = GetTotalExpensesBudget(categoriesArray, defaultCurrencyId),
                 SpendingsForecast = averageDaySpendingsForMonth
