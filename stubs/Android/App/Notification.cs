@@ -11,10 +11,6 @@ namespace Android.App
 
     public class Notification : Java.Lang.Object
     {
-        public int Icon { get; set; }
-
-        public long When { get; set; }
-
         public NotificationFlags Flags { get; set; }
 
         public PendingIntent ContentIntent { get; set; }

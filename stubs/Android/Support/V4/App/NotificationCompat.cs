@@ -41,7 +41,6 @@ namespace Android.Support.V4.App
 
             public Builder SetSmallIcon(int icon)
             {
-                notification.Icon = icon;
                 return this;
             }
 
@@ -52,7 +51,6 @@ namespace Android.Support.V4.App
 
             public Builder SetWhen(long when)
             {
-                notification.When = when;
                 return this;
             }
 
