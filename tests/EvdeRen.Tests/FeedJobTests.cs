@@ -11,6 +11,8 @@ using EvdeRen.Logic.Categories;
 using Evderen.Logic.Transactions.Interfaces;
 using Evderen.Services.CommonLogic.Enums;
 using Android.Support.V7.Widget;
+using Data.CashFlow;
+using Vendors;
 using Xunit;
 
 namespace EvdeRen.Tests
@@ -117,6 +119,22 @@ namespace EvdeRen.Tests
             Assert.Equal(Day(DateTime.Today.AddDays(-15), "1,270.00 USD"), rows[rows.Count - 2]);
 
             Assert.Empty(Rows(OpenFeed(null).Screen()));
+
+            // Yesterday's balance cached on an earlier start, today's not: the older days walk back from it.
+            Assert.Equal(Day(DateTime.Today.AddDays(-3), "990.00 USD"), Rows(OpenFeed(db =>
+            {
+                Spendings(db);
+                db.Insert(new CashFlowData { Date = Yesterday.Ticks, Value = 1000 });
+            }).Screen())[3]);
+
+            // An account in a currency with no rate: no balance is shown, and the failure is reported.
+            int before = Journal.Lines.Length;
+            Assert.Equal(Yesterday.ToString("ddd, d MMM yyyy", CultureInfo.InvariantCulture) + " | Balance", Rows(OpenFeed(db =>
+            {
+                Spendings(db);
+                Category(db, "rub", CategoryType.Account, held: 100, currencyId: "RUB");
+            }).Screen())[0]);
+            Assert.Contains(Journal.Lines.Skip(before), l => l.StartsWith("[Raygun]") && l.Contains("DayRenderer"));
         }
 
         [Fact]

@@ -1,7 +1,9 @@
+using System;
 using System.Globalization;
 using Android.Views;
 using Android.Widget;
 using EvdeRen.Data;
+using EvdeRen.Data.Common;
 using EvdeRen.Droid;
 using EvdeRen.Logic;
 using Feed.Ui.Interfaces;
@@ -10,7 +12,8 @@ using Logic.Feed.Cards;
 namespace Feed.Ui
 {
     /// <summary>
-    /// The day and the balance at its end, read each time the row is drawn.
+    /// The day and the balance at its end, read each time the row is drawn; a balance that can't be
+    /// computed (a currency with no rate) is reported and left blank.
     /// </summary>
     public class DayRenderer : FeedRenderer
     {
@@ -29,7 +32,15 @@ namespace Feed.Ui
         public override void Bind(ICard card)
         {
             dateView.Text = card.Date.ToString("ddd, d MMM yyyy", CultureInfo.InvariantCulture);
-            balanceView.Text = FormatAmount(dataManager.GetBalance(card.Date), IoCContainer.Container.Resolve<ISettingsService>().DefaultCurrencyId);
+            try
+            {
+                balanceView.Text = FormatAmount(dataManager.GetBalance(card.Date), IoCContainer.Container.Resolve<ISettingsService>().DefaultCurrencyId);
+            }
+            catch (Exception exception)
+            {
+                balanceView.Text = string.Empty;
+                IoCContainer.Container.Resolve<ILogger>().Report(exception, "DayRenderer :: Bind");
+            }
         }
     }
 }

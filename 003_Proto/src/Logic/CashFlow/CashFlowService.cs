@@ -76,16 +76,7 @@ namespace Logic.CashFlow
 		{
 			lock (lockObject)
 			{
-				try
-				{
-					return GetBalance(date);
-				}
-				catch(Exception)
-				{
-					// Any failure reads as zero, the same as a real zero balance.
-					return Decimal.Zero;
-				}
-				
+				return GetBalance(date);
 			}
 		}
 
@@ -130,6 +121,11 @@ namespace Logic.CashFlow
 					if (logDate.Date == DateTime.Now.Date)
 					{
 						resultBalance = GetCurrentBalance();
+					}
+					else if (_repository.Exist(logDate.Date.Ticks))
+					{
+						// The walk starts at the nearest cached day, whose next day may not be cached.
+						resultBalance = _repository.Get(logDate.Date.Ticks).Value;
 					}
 					else
 					{
