@@ -147,7 +147,7 @@ namespace EvdeRen.Droid
 				{
 					c.DrawColor(_context.Resources.GetColor(Resource.Color.income_color));
 					Bitmap icon;
-					icon = BitmapFactory.DecodeResource(_context.Resources, Resource.Drawable.ic_delete);
+					icon = BitmapFactory.DecodeResource(_context.Resources, Resource.Drawable.ic_edit);
 					c.DrawBitmap(icon,
 						backgroundCornerOffset,
 						item.GetY() + ((item.Height - icon.Height) / 2),
@@ -157,7 +157,7 @@ namespace EvdeRen.Droid
 				{
 					c.DrawColor(_context.Resources.GetColor(Resource.Color.red));
 					Bitmap icon;
-					icon = BitmapFactory.DecodeResource(_context.Resources, Resource.Drawable.ic_edit);
+					icon = BitmapFactory.DecodeResource(_context.Resources, Resource.Drawable.ic_delete);
 					c.DrawBitmap(icon,
 						item.Width - icon.Width - backgroundCornerOffset,
 						item.GetY() + ((item.Height - icon.Height) / 2),
@@ -220,11 +220,11 @@ namespace EvdeRen.Droid
 				((ITagTouchHelperViewHolder)viewHolder).OnItemSelected();
 			}
 
-			// The start position is captured here because OnMove only records where the drag ends.
+			// A drag starts and ends at its row until OnMove records where it moves to.
 			if (actionState == ItemTouchHelper.ActionStateDrag)
 			{
 				_dragActive = true;
-				_dragStartPosition = viewHolder.AdapterPosition;
+				_dragEndPosition = _dragStartPosition = viewHolder.AdapterPosition;
 			}
 
 			if (actionState == ItemTouchHelper.ActionStateIdle)
