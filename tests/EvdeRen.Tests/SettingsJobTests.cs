@@ -107,7 +107,7 @@ namespace EvdeRen.Tests
 
             var mail = phone.SentIntents.Single().ToString();
             Assert.Contains("EMAIL=[ann@example.com]", mail);
-            Assert.Contains("STREAM=file://" + Path.Combine(phone.DataDir, "sdcard", "EvdeRen_export.csv"), mail);
+            Assert.Contains("STREAM=content://com.torrovan.evderen.material.fileprovider/external/EvdeRen_export.csv", mail);
             var csv = File.ReadAllText(Path.Combine(phone.DataDir, "sdcard", "EvdeRen_export.csv"));
             Assert.Contains("Cash,Food,,22,", csv);
             Assert.DoesNotContain(",11,", csv);

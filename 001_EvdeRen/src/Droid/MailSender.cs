@@ -3,6 +3,7 @@ using Android.App;
 using Android.Content;
 using Android.Net;
 using Android.Support.V4.App;
+using Android.Support.V4.Content;
 using IOPath = System.IO.Path;
 using System.IO;
 
@@ -47,7 +48,7 @@ namespace EvdeRen.Droid
 				return false;
 			}
 
-			Android.Net.Uri file = Android.Net.Uri.Parse("file://" + filePath);
+			Android.Net.Uri file = FileProvider.GetUriForFile(Application.Context, Application.Context.PackageName + ".fileprovider", new Java.IO.File(filePath));
 			intent.PutExtra(Intent.ExtraStream, file);										
 	
 			return true;

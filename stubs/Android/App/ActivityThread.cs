@@ -137,8 +137,14 @@ namespace Android.App
             App.OnCreate();
         }
 
+        // As on Android 7 and later, for an app that targets them: a file uri handed to another app is refused.
         internal static void StartActivity(Intent intent, Activity caller, int requestCode)
         {
+            var stream = ((intent.Action == Intent.ActionChooser ? intent.Extras?[Intent.ExtraIntent] as Intent : intent)?.Extras?[Intent.ExtraStream])?.ToString();
+            if (stream != null && stream.StartsWith("file:"))
+            {
+                throw new InvalidOperationException("FileUriExposedException: " + stream + " exposed beyond app through ClipData.Item.getUri()");
+            }
             Looper.Post(() => Launch(intent, caller, requestCode));
         }
 

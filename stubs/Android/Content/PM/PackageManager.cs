@@ -90,7 +90,7 @@ namespace Android.Content.PM
     }
 
     // Properties/AndroidManifest.xml beside the app assembly: package, versions, application theme,
-    // meta-data and receivers' intent filters.
+    // meta-data, file providers' paths and receivers' intent filters.
     internal class AndroidManifest
     {
         static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
@@ -119,6 +119,14 @@ namespace Android.Content.PM
                 int number;
                 MetaData[(string)e.Attribute(android + "name")] = int.TryParse(value, out number) ? (object)number : value;
             }
+            foreach (var e in application.Elements("provider"))
+            {
+                var paths = (string)e.Elements("meta-data").FirstOrDefault(m => (string)m.Attribute(android + "name") == "android.support.FILE_PROVIDER_PATHS")?.Attribute(android + "resource");
+                if (paths != null)
+                {
+                    FileProviderPaths[(string)e.Attribute(android + "authorities")] = XDocument.Load(Path.Combine(folder, "Resources", "xml", paths.Substring("@xml/".Length) + ".xml")).Root;
+                }
+            }
             foreach (var e in application.Elements("receiver"))
             {
                 Receivers.Add(Tuple.Create((string)e.Attribute(android + "name"),
@@ -137,5 +145,8 @@ namespace Android.Content.PM
         internal Bundle MetaData { get; } = new Bundle();
 
         internal List<Tuple<string, string[]>> Receivers { get; } = new List<Tuple<string, string[]>>();
+
+        // The paths file of each file provider, by its authority.
+        internal Dictionary<string, XElement> FileProviderPaths { get; } = new Dictionary<string, XElement>();
     }
 }
